@@ -191,7 +191,7 @@ namespace ElreTec
                 if (Wsel_UseV_chk.Checked) {
                     Draw_VoltDataLineGraph(0, 2, sp, ep, ts, tsk);
                 }
-                ProgrBar_SmoothCont(Draw_WaveViewCont_pbr, 70);
+                ProgrBar_SmoothCont(Draw_WaveViewCont_pbr, 20);
                 if (Wsel_UseC_chk.Checked) {
                     Draw_CurrDataLineGraph(1, 1, sp, ep, ts, tsk);
                 }

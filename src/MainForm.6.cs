@@ -310,14 +310,5 @@ namespace ElreTec
 				string str = (string)data.GetData(DataFormats.Text);
 			}
         }
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

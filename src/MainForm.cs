@@ -62,7 +62,6 @@ namespace ElreTec
 		GraphViewCls[] s_GViewport;
 
 		//====== Controls ======================================================
-		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.CheckBox Debug_chk;
 		private System.Windows.Forms.Button EndApplication_bt;
 		private System.Windows.Forms.TabControl tabControl1;
