@@ -588,7 +588,7 @@ namespace ElreTec
 			long n_stp = (long)Dsel_SamplingInterval_num.Value;
 			//
 			long fadr = 0;
-			long r_adr = (Dsel_ListDataNumOrg_chk.Checked) ? a_adr : 0;
+			long r_adr = (Dsel_DataNumOrg_rd.Checked) ? a_adr : 0;
 			//
 			Dsel_InitProgressBar(n_rem, 100);
 			int org_n = n_rem;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Text;
@@ -61,24 +62,26 @@ namespace ElreTec.Tests
 		{
 			Directory.CreateDirectory(folder);
 			var sb = new StringBuilder();
-			sb.Append("Sample Period : " + period + " sec\r\n");
+			var inv = CultureInfo.InvariantCulture;
+			sb.Append("Sample Period : " + period.ToString(inv) + " sec\r\n");
 			sb.Append("Number,Vmeas(V),Imeas(A),State(Hex)\r\n");
 			for (int i = 0; i < count; i++) {
 				int n = first + i * step;
 				uint st = state == null ? 0x109u : state(n);
-				sb.Append(n + "," + (n * 0.01).ToString("F3") + "," + (n * 0.001).ToString("F3") + ",0x" + st.ToString("X5") + "\r\n");
+				sb.Append(n + "," + (n * 0.01).ToString("F3", inv) + "," + (n * 0.001).ToString("F3", inv) + ",0x" + st.ToString("X5") + "\r\n");
 			}
 			string path = Path.Combine(folder, name);
 			File.WriteAllText(path, sb.ToString());
 			return path;
 		}
 
-		// Folder 1 set to log and the first subfolder chosen in the data folder list.
-		public void OpenLogFolder(string log, int sub = 0)
+		// Folder 1 set to log and its subfolder sub clicked in the data folder list.
+		public void OpenLogFolder(string log, string sub = "a")
 		{
 			Get<TextBox>("Fsel_LogFolder_1_txt").Text = log;
 			Get<RadioButton>("Fsel_SubFolder_1_rd").Checked = true;
-			Get<ListBox>("Fsel_DataFolder_lst").SelectedIndex = sub;
+			var lst = Get<ListBox>("Fsel_DataFolder_lst");
+			lst.SelectedIndex = lst.Items.IndexOf(sub);
 			Call("Fsel_DataFolder_lst_Click", null, EventArgs.Empty);
 		}
 
