@@ -56,15 +56,12 @@ namespace ElreTec.Tests
 		{
 			using (var rig = new FormRig().Boot()) {
 				rig.WriteLog(rig.Dir, "one.csv", 100, 50, 0.1, 5);
-				var txt = rig.Get<TextBox>("Wsel_SingleFile_txt");
-				txt.Text = rig.Dir.Replace('/', '\\') + "\\one.csv";
-				rig.Call("Wsel_SingleFile_txt_KeyPress", txt, new KeyPressEventArgs('\r'));
+				rig.OpenSingleFile("one.csv");
 				Assert.Equal("50", rig.Get<Label>("Wsel_SampleDataNum_lbl").Text);
 				Assert.Equal("0.5", rig.Get<Label>("Wsel_SamplePeriod_lbl").Text);
 				Assert.Equal(1, rig.Get<TabControl>("tabControl1").SelectedIndex);
 
-				txt.Text = rig.Dir.Replace('/', '\\') + "\\none.csv";
-				rig.Call("Wsel_SingleFile_txt_KeyPress", txt, new KeyPressEventArgs('\r'));
+				rig.OpenSingleFile("none.csv");
 				Assert.Equal("Error", rig.Get<Label>("Wsel_SampleDataNum_lbl").Text);
 				Assert.Equal("ファイルがありません", rig.Get<Label>("Wsel_ErrorMsg_lbl").Text);
 			}

@@ -5,7 +5,6 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using ElreTec;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -22,10 +21,17 @@ namespace ElreTec.Tests
 
 		public FormRig(string dir = null)
 		{
-			Dir = dir ?? Path.Combine(Path.GetTempPath(), "pswchk_" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(Dir);
+			Dir = dir ?? NewDir();
 			Directory.SetCurrentDirectory(Dir);
 			Form = new MainForm();
+		}
+
+		// A fresh, empty temporary folder.
+		public static string NewDir()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "pswchk_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			return dir;
 		}
 
 		// Show the form and run the first timer tick (Boot_ViewSetSetup).
@@ -58,7 +64,7 @@ namespace ElreTec.Tests
 
 		// One log file: the period header, the column header, then number,V,I,state for each
 		// sample; values follow the sample number so a test can tell them apart.
-		public string WriteLog(string folder, string name, int first, int count, double period = 0.1, int step = 1, Func<int, uint> state = null)
+		public void WriteLog(string folder, string name, int first, int count, double period = 0.1, int step = 1, Func<int, uint> state = null)
 		{
 			Directory.CreateDirectory(folder);
 			var sb = new StringBuilder();
@@ -70,9 +76,7 @@ namespace ElreTec.Tests
 				uint st = state == null ? 0x109u : state(n);
 				sb.Append(n + "," + (n * 0.01).ToString("F3", inv) + "," + (n * 0.001).ToString("F3", inv) + ",0x" + st.ToString("X5") + "\r\n");
 			}
-			string path = Path.Combine(folder, name);
-			File.WriteAllText(path, sb.ToString());
-			return path;
+			File.WriteAllText(Path.Combine(folder, name), sb.ToString());
 		}
 
 		// Folder 1 set to log and its subfolder sub clicked in the data folder list.
@@ -83,6 +87,14 @@ namespace ElreTec.Tests
 			var lst = Get<ListBox>("Fsel_DataFolder_lst");
 			lst.SelectedIndex = lst.Items.IndexOf(sub);
 			Call("Fsel_DataFolder_lst_Click", null, EventArgs.Empty);
+		}
+
+		// Single-file mode: a path with backslashes typed into the box, then Enter.
+		public void OpenSingleFile(string name)
+		{
+			var txt = Get<TextBox>("Wsel_SingleFile_txt");
+			txt.Text = Dir.Replace('/', '\\') + "\\" + name;
+			Call("Wsel_SingleFile_txt_KeyPress", txt, new KeyPressEventArgs('\r'));
 		}
 
 		// Pixels of colour c inside chart view (0 voltage, 1 current, 2 output).

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -21,8 +20,7 @@ namespace ElreTec.Tests
 		[Fact]
 		public void Settings_BadLinesAreSkipped()
 		{
-			string dir = Path.Combine(Path.GetTempPath(), "pswchk_" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(dir);
+			string dir = FormRig.NewDir();
 			File.WriteAllText(Path.Combine(dir, "pswchk.stg"), "XYZ\t1\nDPI\t0\nWFR\tabc\nnotab\nDPN\t55\n");
 			using (var rig = new FormRig(dir).Boot()) {
 				Assert.Equal(1, rig.Get<NumericUpDown>("Dsel_SamplingInterval_num").Value);
