@@ -299,7 +299,7 @@ namespace ElreTec
         }
         private bool Wsel_SingleFilePathSet(ref string path, ref string dname)
         {
-            int wp = Wsel_SingleFile_txt.Text.LastIndexOf("\\");
+            int wp = Wsel_SingleFile_txt.Text.LastIndexOfAny(new char[] { '\\', '/' });
             // A backslash below position 2 cannot follow a drive prefix such as "C:", so the text
             // is treated as having no usable folder.
             if (wp < 2) { return false; }

@@ -928,7 +928,7 @@ namespace ElreTec
                 Wsel_EnablePanel();
 
                 if (changed)
-                    Draw_WaveformLogData(0);
+                    Draw_Waveform_LogData(1);
             }
             s_PbxSelect = 0;
         }

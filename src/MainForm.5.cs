@@ -77,7 +77,7 @@ namespace ElreTec
 					if (0 < n && tp.Substring(n).ToLower() == ".csv")
 					{
 						//有効なファイルのフォルダとファイル名を分ける
-						n = tp.LastIndexOf("\\");
+						n = tp.LastIndexOfAny(new char[] { '\\', '/' });
 						if (0 < n)
 						{
 							Dsel_SaveFolder_txt.Text = tp.Substring(0, n);
@@ -531,7 +531,7 @@ namespace ElreTec
 			if (fpath == "") return;	//キャンセルが押された場合
 
 			//
-			int n = fpath.LastIndexOf("\\");
+			int n = fpath.LastIndexOfAny(new char[] { '\\', '/' });
 
 			//読み込みファイルと同じがあるので、入力禁止
 			if (Fsel_SubFolder_0_rd.Checked && fpath == Wsel_SingleFile_txt.Text)

@@ -52,16 +52,17 @@ namespace ElreTec.Tests
 		}
 
 		[Fact]
-		public void SingleFile_TypedPathIsLoadedWithPeriodFromNumberGap()
+		public void SingleFile_HostOrTypedPathIsLoadedWithPeriodFromNumberGap()
 		{
 			using (var rig = new FormRig().Boot()) {
 				rig.WriteLog(rig.Dir, "one.csv", 100, 50, 0.1, 5);
-				rig.OpenSingleFile("one.csv");
+				// As the host's dialog or a drop gives it, then typed with backslashes.
+				rig.OpenSingleFile(Path.Combine(rig.Dir, "one.csv"));
 				Assert.Equal("50", rig.Get<Label>("Wsel_SampleDataNum_lbl").Text);
 				Assert.Equal("0.5", rig.Get<Label>("Wsel_SamplePeriod_lbl").Text);
 				Assert.Equal(1, rig.Get<TabControl>("tabControl1").SelectedIndex);
 
-				rig.OpenSingleFile("none.csv");
+				rig.OpenSingleFile(rig.Dir.Replace('/', '\\') + "\\none.csv");
 				Assert.Equal("Error", rig.Get<Label>("Wsel_SampleDataNum_lbl").Text);
 				Assert.Equal("ファイルがありません", rig.Get<Label>("Wsel_ErrorMsg_lbl").Text);
 			}

@@ -89,11 +89,11 @@ namespace ElreTec.Tests
 			Call("Fsel_DataFolder_lst_Click", null, EventArgs.Empty);
 		}
 
-		// Single-file mode: a path with backslashes typed into the box, then Enter.
-		public void OpenSingleFile(string name)
+		// Single-file mode: a path typed into the box, then Enter.
+		public void OpenSingleFile(string path)
 		{
 			var txt = Get<TextBox>("Wsel_SingleFile_txt");
-			txt.Text = Dir.Replace('/', '\\') + "\\" + name;
+			txt.Text = path;
 			Call("Wsel_SingleFile_txt_KeyPress", txt, new KeyPressEventArgs('\r'));
 		}
 

@@ -94,12 +94,15 @@ namespace ElreTec.Tests
 		{
 			using (var rig = OpenTwoFileLog(0.1)) {
 				rig.Tab(1);
+				int paints = 0;
+				rig.Get<PictureBox>("GraphView_pbx").Paint += (s, e) => paints++;
 				var views = (GraphViewCls[])rig.Field("s_GViewport");
 				double xa, ya, xe, ye;
 				// Voltage runs 0..12.99 V over the chart's height: drag from a quarter to three quarters.
 				views[0].Get_AreaPos(out xa, out ya, out xe, out ye);
 				int x = (int)((xa + xe) / 2);
 				Drag(rig, MouseButtons.Left, new Point(x, (int)(ye - (ye - ya) / 4)), new Point(x, (int)(ya + (ye - ya) / 4)));
+				Assert.True(paints > 0);	// the zoom is shown at once
 				Assert.False(rig.Get<CheckBox>("Wsel_AutoV_chk").Checked);
 				Assert.InRange(Num(rig, "Wsel_VoltDn_txt"), 3.1, 3.4);
 				Assert.InRange(Num(rig, "Wsel_VoltUp_txt"), 9.6, 9.9);
