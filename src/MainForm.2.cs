@@ -525,7 +525,7 @@ namespace ElreTec
 				// Only names with a six-digit number at offset 17 count; the first name that fails
 				// ends the scan, so later names are never listed. A number of 0 starts a new log
 				// file, any other number continues the current one.
-				if(Int32.TryParse(s_FnameData[fd].Substring(17,6), out lineNum)){
+				if(22 < s_FnameData[fd].Length && Int32.TryParse(s_FnameData[fd].Substring(17,6), out lineNum)){
 					if(lineNum==0){
 						// Column 1 holds how many names make up a log file; it is only known once
 						// the next file starts or the loop ends, so it is written back to the
@@ -630,6 +630,7 @@ namespace ElreTec
 			if(false == System.IO.File.Exists(fname) ){ return 0; }
 
 			Int32 m=-1;
+			Int32 no;
 			Int32 cnt = 0;
 			string[] words;
 			Int32 pp,len;
@@ -647,7 +648,7 @@ namespace ElreTec
 					// The returned value comes from the first column of the last line read: a
 					// number there gives that number plus one, otherwise the last successful parse
 					// is kept; a missing file gives 0 and a read failure gives 2.
-					if(false == Int32.TryParse(words[0],out m) ){
+					if(false == Int32.TryParse(words[0],out no) ){
 						if(0 <= words[0].IndexOf("Sample") ){
 							pp = words[0].IndexOf(":") ;
 							// The text between the colon and the character before the last "sec"
@@ -659,8 +660,9 @@ namespace ElreTec
 								tstr = words[0].Substring(pp+1, len).Trim();
 							}
 						}
-					}else if(4 <= words.Length){
-						cnt ++;
+					}else{
+						m = no;
+						if(4 <= words.Length){ cnt ++; }
 					}
 				}
 				sr.Close();

@@ -474,9 +474,9 @@ namespace ElreTec
             Wsel_SampleDataNum_lbl.Text = s_VoltData.Count.ToString();
             // The first sample number is assumed to be the start file index times 1000.
             s_SampleTopNum = ((long)Wsel_StartFile_num.Value) * 1000;
-            // The header of the last file read sets Wsel_SamplePeriod_lbl. An empty label would
-            // make Decimal.Parse throw here.
-            s_SampleNowPeriod = Decimal.Parse(Wsel_SamplePeriod_lbl.Text);
+            // The header of the last file read sets Wsel_SamplePeriod_lbl. A label that is not a
+            // number leaves the period at 0, as in single-file mode.
+            Decimal.TryParse(Wsel_SamplePeriod_lbl.Text, out s_SampleNowPeriod);
             s_SampleTopPeriod = s_SampleNowPeriod;
         }
         private void Fsel_SingleLoadData()

@@ -287,7 +287,7 @@ namespace ElreTec
                     // ズーム時はズレが非常に大きくなる場合があるから //
                     // 小数値単位で補正 //
 
-                    res = s_SampleTopNum * s_SampleNowPeriod * 10;
+                    res = s_SampleTopNum * s_SampleTopPeriod * 10;
                     if (res % 10 == 0) {
                         Wsel_StartTime_txt.Text = sec.ToString();
                     } else {

@@ -260,12 +260,11 @@ namespace ElreTec
 			// 文字列の幅と高さを取得します
 			SizeF total = bufGraph.MeasureString(msg, fonts);		// 文字情報の比較用
 			// 文字列を描画するのに必要なBitMapサイズを設定
-			strWidth = (int)total.Width;
+			strWidth = Math.Max((int)total.Width, 1);
 			// Height comes from the font line height rather than the measured size, so each
 			// rotated bitmap is one text line high.
 			strHeight = (int)fonts.GetHeight(bufGraph);
-			// A msg that measures under one pixel wide gives width 0, and Bitmap throws on a zero
-			// size.
+			// A msg that measures under one pixel wide still gets a bitmap one pixel wide.
 			myBitmap2 = new Bitmap(strWidth, strHeight);
 			wGraphics = Graphics.FromImage(myBitmap2);
 			//文字を描画する

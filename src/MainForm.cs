@@ -478,7 +478,9 @@ namespace ElreTec
 				// Peek returns -1 at the end of the stream, so every line is read, including a
 				// last line without a newline.
 				while (-1 < sr.Peek()){
-					Read_StgFile(sr.ReadLine());
+					string sl = sr.ReadLine();
+					// A line whose value does not fit its control is skipped; later lines still load.
+					try{ Read_StgFile(sl); }catch{}
 				}
 				sr.Close();
 				#pragma warning restore 219
@@ -508,8 +510,8 @@ namespace ElreTec
 			// An unknown key is ignored, so older or newer settings files still load. A later line
 			// with the same key overrides an earlier one.
 			switch(sArray[0]){
-				// An index outside the tab range throws here, and the catch in Load_BootFile then
-				// stops all remaining lines from loading.
+				// An index outside the tab range throws here, and Load_BootFile then skips this
+				// line.
 				case "TBN":	tabControl1.SelectedIndex	= Get_Str2Int(sBc);	break;
 				case "OWB":	OnlyWaveformButton_chk.Checked = Get_Str2Bool(sBc);	break;
 
@@ -537,7 +539,7 @@ namespace ElreTec
 				case "FCS":	Fsel_StartDate_chk.Checked	= Get_Str2Bool(sBc);		break;
 				case "FCE":	Fsel_EndDate_chk.Checked	= Get_Str2Bool(sBc);		break;
 				// DateTime.Parse uses the current culture, so a file saved under one date format
-				// may fail to parse under another. A failure stops loading at this line.
+				// may fail to parse under another. A failure skips this line.
 				case "FDS":	Fsel_StartDate_dtp.Value	= DateTime.Parse(sBc);		break;	// 開始・終了日時
 				case "FDE":	Fsel_EndDate_dtp.Value		= DateTime.Parse(sBc);		break;	// 開始・終了日時
 
@@ -574,8 +576,7 @@ namespace ElreTec
 				case "WTW":	Wsel_TimeWp_txt.Text		= sBc;		break;
 
 				case "WTU":	
-					// An index outside the combo's item range throws, which ends loading at this
-					// line.
+					// An index outside the combo's item range throws, which skips this line.
 					Wsel_TimeUnit_cmb.SelectedIndex = Get_Str2Int(sBc);		break;
 
 //------------------------------

@@ -23,6 +23,8 @@ namespace ElreTec.Tests
 				for (int i = 0; i < 3; i++) { rig.WriteLog(a, "T20240110_080000_00000" + i + ".csv", i * 1000, 1000); }
 				for (int i = 0; i < 2; i++) { rig.WriteLog(a, "T20240120_090000_00000" + i + ".csv", i * 1000, 1000); }
 				for (int i = 1; i <= 3; i++) { rig.WriteLog(Path.Combine(log, "b"), "000" + i + ".csv", (i - 1) * 1000, 1000); }
+				File.WriteAllText(Path.Combine(a, "T20x.csv"), "");		// too short for a log name
+				File.AppendAllText(Path.Combine(log, "b", "0001.csv"), "\r\n");	// a blank last line
 
 				// Folder 1 set by dropping the folder on its box.
 				var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { log }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);

@@ -71,6 +71,11 @@ namespace ElreTec.Tests
 				Assert.Equal("Error", rig.Get<Label>("Wsel_SampleDataNum_lbl").Text);
 				Assert.Contains("データファイルではありません", rig.Get<Label>("Wsel_ErrorMsg_lbl").Text);
 				Assert.Equal(0, rig.Traced(0, Color.Red));
+
+				// A period that is not a number still loads the samples.
+				File.WriteAllText(Path.Combine(sub, "T20240115_120000_000000.csv"), "Sample Period : abc sec\r\nNumber,Vmeas(V),Imeas(A),State(Hex)\r\n1,2.000,1.000,0x00109\r\n");
+				rig.OpenLogFolder(Path.Combine(rig.Dir, "log"));
+				Assert.Equal("1", rig.Get<Label>("Wsel_SampleDataNum_lbl").Text);
 			}
 		}
 
