@@ -163,8 +163,8 @@ namespace ElreTec
 			else
 			{
 				// For outlines, line below 100 draws a rectangle and 100 or more an ellipse; line
-				// % 100 passes the remaining pen code on. With UNDO_COUNT_BUF as the divisor, line
-				// 105 would give an ellipse drawn with pen code 5.
+				// % 100 passes the remaining pen code on, so line 105 gives an ellipse drawn with pen
+				// code 5.
 				GraphPenSet(line % 100, color);
 				if (line < 100) s_GraphBVcont.DrawRectangle(s_SelectPen, (float)xp, (float)yp, (float)xw, (float)yw);
 				else s_GraphBVcont.DrawEllipse(s_SelectPen, (float)xp, (float)yp, (float)xw, (float)yw);
@@ -179,11 +179,11 @@ namespace ElreTec
 		// 性質
 		private void GraphPenSet(int line, int color)
 		{
-			// The pen code packs two fields: width is line % UNDO_COUNT_BUF and dash style is line
-			// / UNDO_COUNT_BUF, where 1..4 pick a dashed style and anything else is solid.
-			s_SelectPen.Width = line % UNDO_COUNT_BUF;
+			// The pen code packs two fields: width is line % 10 and dash style is line / 10,
+			// where 1..4 pick a dashed style and anything else is solid.
+			s_SelectPen.Width = line % 10;
 			s_SelectPen.Brush = GraphColor(color);
-			switch (line / UNDO_COUNT_BUF)
+			switch (line / 10)
 			{
 				case 1: s_SelectPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash; break;
 				case 2: s_SelectPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot; break;

@@ -63,9 +63,9 @@ namespace ElreTec
                 // テキスト情報は秒
                 ep = s_VoltData.Count;
                 // In auto-time mode the end index is pulled back by one unless the count is a
-                // multiple of UNDO_COUNT_BUF, so the full span is normally Count-1 periods; te =
+                // multiple of 10, so the full span is normally Count-1 periods; te =
                 // ep * tsk converts that index into seconds.
-                if (ep % UNDO_COUNT_BUF != 0)               // ビューポートの補正 //
+                if (ep % 10 != 0)               // ビューポートの補正 //
                     ep -= 1;
 
                 te = ep * tsk;
@@ -187,7 +187,7 @@ namespace ElreTec
                 Draw_OneScaleGraph(0, 2, dn, up, ts, te, "電圧 [V] ->");
                 Draw_OneScaleGraph(1, 1, cdn, cup, ts, te, "電流 [A] ->");
                 Draw_OutTimeMassage(12, ts, te, tsu, mode);
-                ProgrBar_SmoothCont(Draw_WaveViewCont_pbr, UNDO_COUNT_BUF);
+                ProgrBar_SmoothCont(Draw_WaveViewCont_pbr, 10);
                 if (Wsel_UseV_chk.Checked) {
                     Draw_VoltDataLineGraph(0, 2, sp, ep, ts, tsk);
                 }
@@ -357,7 +357,7 @@ namespace ElreTec
             s_GViewport[mem].Get_AreaPos(out xa, out ya, out xe, out ye);
 
             // 見出し左横に文字描く //
-            GraphStringSet((int)xa - SCALE_DRAW, (int)((ye - ya) / 2 + ya) + msg.Length * 4, pen, 4, UNDO_COUNT_BUF, msg);
+            GraphStringSet((int)xa - SCALE_DRAW, (int)((ye - ya) / 2 + ya) + msg.Length * 4, pen, 4, 10, msg);
             // 周辺枠描画 //
             GraphPaint(xa - 1, ya - 1, xe - xa + 2, ye - ya + 2, 1, 0);
 
@@ -462,7 +462,7 @@ namespace ElreTec
             // ON/OFFだけはつくらんとまずい //
             if (mode != 2) {                
                 // 見出し左横に文字描く //
-                GraphStringSet((int)xa - SCALE_DRAW, (int)ye - 11, pen, 4, UNDO_COUNT_BUF, "出力");
+                GraphStringSet((int)xa - SCALE_DRAW, (int)ye - 11, pen, 4, 10, "出力");
                 // 周辺枠描画 //
                 GraphPaint(xa - 1, ya - 1, xe - xa + 2, ye - ya + 2, 1, 0);
                 // 目盛り部分左にON/OFF             

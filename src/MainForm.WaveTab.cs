@@ -447,13 +447,13 @@ namespace ElreTec
             int f0 = 0;
             Stopwatch wc = new Stopwatch();
             wc.Start();
-            // The progress bar is scaled by UNDO_COUNT_BUF per file, plus one step.
-            File_LoadCont_pbr.Maximum = rp * UNDO_COUNT_BUF + 1;
+            // The progress bar is scaled by 10 per file, plus one step.
+            File_LoadCont_pbr.Maximum = rp * 10 + 1;
             // The loop stops at the first file that fails. Samples from earlier files stay in the
             // arrays.
             for (int i = 0; i < rp && f0 == 0; i++)
             {
-                ProgrBar_SmoothCont(File_LoadCont_pbr, (i + 1) * UNDO_COUNT_BUF);
+                ProgrBar_SmoothCont(File_LoadCont_pbr, (i + 1) * 10);
                 f0 += Read_CsvDataFile(fname, s_FnameData[wp]);
                 wp++;
             }
@@ -758,8 +758,8 @@ namespace ElreTec
             // The bitmap grows from an 800x470 base by the size steps. The old image, graphics,
             // pen and bitmap are disposed first, so repeated resizes do not keep GDI handles
             // alive.
-            int wp = 800 + s_GraphVsizeXw * AUTO_UPDATE_TIME;
-            int hp = 470 + s_GraphVsizeYw * AUTO_UPDATE_TIME;
+            int wp = 800 + s_GraphVsizeXw * 20;
+            int hp = 470 + s_GraphVsizeYw * 20;
             GraphView_pbx.Width = wp;
             GraphView_pbx.Height = hp;
             s_GraphDataBoxBmp = new System.Drawing.Bitmap(wp, hp);
@@ -773,10 +773,10 @@ namespace ElreTec
             for (int i = 0; i < s_GViewport.Length; i++) { s_GViewport[i] = new GraphViewCls(); }
             // 線画グラフ１
             int wx = 71;
-            int hy = UNDO_COUNT_BUF;
+            int hy = 10;
             int hs = 25;
-            wp = 700 + s_GraphVsizeXw * AUTO_UPDATE_TIME;
-            hp = 160 + s_GraphVsizeYw * UNDO_COUNT_BUF;
+            wp = 700 + s_GraphVsizeXw * 20;
+            hp = 160 + s_GraphVsizeYw * 10;
             // Init_XyPos gets the bottom y before the top y, so y grows downward on screen.
             s_GViewport[0].Init_XyPos(wx, hy + hp, wx + wp, hy);
             // 線画グラフ２

@@ -359,11 +359,11 @@ namespace ElreTec
 			}
 			int x, y;
 
-			// The graph grows in steps of AUTO_UPDATE_TIME (20) pixels, counted against the boot
+			// The graph grows in steps of 20 pixels, counted against the boot
 			// size. For example, a form 130 px wider gives x = 6, and 5 px narrower gives 0.
 			// Redrawing happens only when a step count changes, not on every pixel of a drag.
-			x = (Size.Width  - s_BootVsizeXw)/AUTO_UPDATE_TIME;	//x
-			y = (Size.Height - s_BootVsizeYw)/AUTO_UPDATE_TIME;	//y
+			x = (Size.Width  - s_BootVsizeXw)/20;	//x
+			y = (Size.Height - s_BootVsizeYw)/20;	//y
 			if(x<0){
 				x = 0;
 			}
