@@ -112,11 +112,11 @@ namespace ElreTec
 			{
 				Dsel_TimeWork_txt.Text = Wsel_TimeSp_txt.Text;
 				int utp = s_TimeUnitSel;
-				Wsel_TimeUnitConvert(0, Dsel_TimeWork_txt, utp, 0);
+				Wsel_TimeUnitConvert(0, Dsel_TimeWork_txt, utp, TIME_UNIT_NUMBER);
 				stt = (long)Double.Parse(Dsel_TimeWork_txt.Text);
 
 				Dsel_TimeWork_txt.Text = Wsel_TimeWp_txt.Text;
-				Wsel_TimeUnitConvert(0, Dsel_TimeWork_txt, utp, 0);
+				Wsel_TimeUnitConvert(0, Dsel_TimeWork_txt, utp, TIME_UNIT_NUMBER);
 				// The end time is inclusive, so one is added to turn the last index into a count.
 				dmx = (long)Double.Parse(Dsel_TimeWork_txt.Text) + 1;
 			}
@@ -516,7 +516,7 @@ namespace ElreTec
 
 			//ステータス表示選択時はそのまま、それ以外は出力状態
 			if (Dsel_ListState_rd.Checked) Dsel_DataList_dgv[3, ccc].Value = vtp[3].Trim();
-			else Dsel_DataList_dgv[3, ccc].Value = ((hst & 9) == 0) ? "0" : "1";
+			else Dsel_DataList_dgv[3, ccc].Value = ((hst & DATA_BIT_OUT) == 0) ? "0" : "1";
 
 			//
 			return true;
@@ -856,7 +856,7 @@ namespace ElreTec
 			if (Dsel_StateNomal_rd.Checked) return str2 + ',' + vtp[3];
 
 			//「Output」
-			str2 += "," + ((hst & 9) == 0 ? "0" : "1");
+			str2 += "," + ((hst & DATA_BIT_OUT) == 0 ? "0" : "1");
 
 			//チェックに外れていたら強制終了
 			if (Dsel_StateOut_rd.Checked) return str2;

@@ -305,9 +305,8 @@ namespace ElreTec
 		}
 		private void Fsel_DataFolder_lst_KeyUp(System.Object sender,System.Windows.Forms.KeyEventArgs e)
 		{
-			// Key values 38 and 40 are the Up and Down arrows, which change the selection without
-			// a click.
-			if(e.KeyValue == 38 ||	e.KeyValue == 40 ){	// Up / Down key
+			// The Up and Down arrows change the selection without a click.
+			if(e.KeyCode == Keys.Up ||	e.KeyCode == Keys.Down ){	// Up / Down key
                 Wsel_Set_AutoChk();
    				Fsel_DataFolderUpdate(Fsel_DataFolder_lst.SelectedIndex,"");
 			}
@@ -324,7 +323,7 @@ namespace ElreTec
 		}
 		private void Fsel_DataFile_dgv_KeyUp(System.Object sender,System.Windows.Forms.KeyEventArgs e)
 		{
-			if(e.KeyValue == 38 ||	e.KeyValue == 40 ){	// Up / Down key
+			if(e.KeyCode == Keys.Up ||	e.KeyCode == Keys.Down ){	// Up / Down key
                 int no = SelectDataGridViewRow(Fsel_DataFile_dgv);
 
                 Wsel_DataFile_cmb.SelectedIndex = no;

@@ -101,7 +101,7 @@ namespace ElreTec
             // Fewer than one sample period between start and end leaves nothing to draw; index 0
             // of the unit combo is the sample-count unit, which gets its own message.
             if (lep - lsp < 1) {
-                if (Wsel_TimeUnit_cmb.SelectedIndex == 0) {
+                if (Wsel_TimeUnit_cmb.SelectedIndex == TIME_UNIT_NUMBER) {
                     Wsel_ErrorMsg_lbl.Text = "指定時間の範囲のデータは表示できません。";
                 } else {
                     Wsel_ErrorMsg_lbl.Text = "指定範囲のデータは表示できません。";
@@ -283,7 +283,7 @@ namespace ElreTec
 
             switch (Wsel_TimeUnit_cmb.SelectedIndex)
             {
-                case 1:             // s 
+                case TIME_UNIT_SECONDS:    // s
                     // ズーム時はズレが非常に大きくなる場合があるから //
                     // 小数値単位で補正 //
 
@@ -295,12 +295,12 @@ namespace ElreTec
                     }
                     break;
 
-                case 2:             // min
+                case TIME_UNIT_MINUTE:    // min
                     // Minutes:seconds, e.g. 125 s shows "2:05"; minutes are not wrapped at 60.
                     Wsel_StartTime_txt.Text = (sec / 60) + ":" + (sec % 60).ToString("D02");
                     break;
 
-                case 3:             // H:min:s
+                case TIME_UNIT_TIME:    // H:min:s
                     {
                         long ss, mn;
                         ss = sec % 60; sec /= 60;
@@ -310,7 +310,7 @@ namespace ElreTec
                         break;
                     }
 
-                case 4:             // d:H:min:s
+                case TIME_UNIT_DAY:    // d:H:min:s
                     {
                         long ss, mn;
 
@@ -536,12 +536,12 @@ namespace ElreTec
             }
             // 単位は中央下に表示
             switch (Wsel_TimeUnit_cmb.SelectedIndex) {
-                case 1:
-                case 2:
-                case 3:
+                case TIME_UNIT_SECONDS:
+                case TIME_UNIT_MINUTE:
+                case TIME_UNIT_TIME:
                     ws = "時間 [" + Wsel_TimeUnit_cmb.Text.Trim() + "] ->";
                     break;
-                case 4:
+                case TIME_UNIT_DAY:
                     ws = "日数  ->";
                     break;
                 default:
@@ -701,7 +701,7 @@ namespace ElreTec
             int omd = 0;
 
             // Only mask bits 1 and 8 decide the ON state; any other state bits are ignored.
-            omd = (s_StateData[msp] & 9) == 0 ? 0 : 1; //　見ているのは内部-ONと台帳-ON の2bit //
+            omd = (s_StateData[msp] & DATA_BIT_OUT) == 0 ? 0 : 1; //　見ているのは内部-ONと台帳-ON の2bit //
 
             // 最初の１行 //
             s_GViewport[mem].Get_XyDot(ts, omd, out x1, out y1);
@@ -712,7 +712,7 @@ namespace ElreTec
                 // １データ当たりの横幅が２Pixel 以上で表示 //
                 for (int i = msp; i < esp; i++)
                 {
-                    omd = (s_StateData[i] & 9) == 0 ? 0 : 1;
+                    omd = (s_StateData[i] & DATA_BIT_OUT) == 0 ? 0 : 1;
                     s_GViewport[mem].Get_XyLine(ts, omd, out x1, out y1, out x2, out y2);
 
                     s_GraphBVcont.DrawLine(s_SelectPen, (int)x1, (int)y1, (int)x1, (int)y2);
@@ -729,7 +729,7 @@ namespace ElreTec
                 bool sk;
 
                 for (int i = msp; i < esp; i++) {
-                    omd = (s_StateData[i] & 9) == 0 ? 0 : 1;
+                    omd = (s_StateData[i] & DATA_BIT_OUT) == 0 ? 0 : 1;
                     s_GViewport[mem].Get_XyLine(ts, omd, out x1, out y1, out x2, out y2);
 
                     ix = (int)x2; iy2 = (int)y2;
@@ -773,13 +773,13 @@ namespace ElreTec
             double tsu;
 
             switch (sel) {
-                case 1:
+                case TIME_UNIT_SECONDS:
                     return 1;           // s
-                case 2:
+                case TIME_UNIT_MINUTE:
                     return 60;          // min
-                case 3:
+                case TIME_UNIT_TIME:
                     return 3600;        // hour
-                case 4:
+                case TIME_UNIT_DAY:
                     return 86400;       // days
 
                 default:
@@ -1056,7 +1056,7 @@ namespace ElreTec
                     if (Wsel_TimeFix_chk.Checked) {
                         Wsel_TimeSp_txt.Text = GetStr_Xpos2val(0, sel, s_PbxCurPos.X);
                     } else {
-                        if (Wsel_TimeUnit_cmb.SelectedIndex == 0) {
+                        if (Wsel_TimeUnit_cmb.SelectedIndex == TIME_UNIT_NUMBER) {
                             sp = 0;
                             ep = s_VoltData.Count;              // 開始が最上位数の時補正を掛ける //
                             if (!Wsel_AutoT_chk.Checked) {
@@ -1136,7 +1136,7 @@ namespace ElreTec
                 double wp = (s_VoltData.Count - 1) * Get_Str2Double(Wsel_SamplePeriod_lbl.Text);
                 Dsel_TimeWork_txt.Text = wp.ToString("F8");               // 表示されている値は秒表示
                 int sel = Wsel_TimeUnit_cmb.SelectedIndex;                // 現在の表示単位へ変換
-                Wsel_TimeUnitFloatConvert(1, Dsel_TimeWork_txt, 1, sel);
+                Wsel_TimeUnitFloatConvert(1, Dsel_TimeWork_txt, TIME_UNIT_SECONDS, sel);
 
                 s_Undo_StrSp[s_Undo_Count] = "0";
                 s_Undo_StrEp[s_Undo_Count] = Dsel_TimeWork_txt.Text;
@@ -1229,7 +1229,7 @@ namespace ElreTec
             Dsel_TimeWork_txt.Text = vl.ToString("F8");
 
             int sel2 = Wsel_TimeUnit_cmb.SelectedIndex;
-            Wsel_TimeUnitFloatConvert(1, Dsel_TimeWork_txt, 1, sel2);    // 単位に応じて計算方法を使い分ける
+            Wsel_TimeUnitFloatConvert(1, Dsel_TimeWork_txt, TIME_UNIT_SECONDS, sel2);    // 単位に応じて計算方法を使い分ける
 
             return Dsel_TimeWork_txt.Text;     // 最初は浮動で計算→単位に近づける
         }

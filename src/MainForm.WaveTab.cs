@@ -171,24 +171,24 @@ namespace ElreTec
             nm /= Get_TimeUnitScale(cnu);
             double wr = Get_Str2Double(txt.Text) * nm;
             string wmx;
-            // nm is reused here as a rounding factor. Mode 1 keeps finer decimals for units 2 and
-            // 3 than the default mode does.
+            // nm is reused here as a rounding factor. Mode 1 keeps finer decimals for minutes and
+            // hours than the default mode does.
             switch (mode) {
             case 1:
                 switch (cnu) {
-                case 1: nm = 1; break;      //ns
-                case 2: nm = 100; break;    //100ns
-                case 3: nm = 10000; break;  //10us
-                case 4: nm = 1000000; break;//1ms
+                case TIME_UNIT_SECONDS: nm = 1; break;
+                case TIME_UNIT_MINUTE: nm = 100; break;
+                case TIME_UNIT_TIME: nm = 10000; break;
+                case TIME_UNIT_DAY: nm = 1000000; break;
                 default: nm = 1; break;
                 }
                 break;
             default:
                 switch (cnu) {
-                case 1: nm = 1; break;      //ns
-                case 2: nm = 10; break;     //100ns
-                case 3: nm = 100; break;    //10us
-                case 4: nm = 1000000; break;//1ms
+                case TIME_UNIT_SECONDS: nm = 1; break;
+                case TIME_UNIT_MINUTE: nm = 10; break;
+                case TIME_UNIT_TIME: nm = 100; break;
+                case TIME_UNIT_DAY: nm = 1000000; break;
                 default: nm = 1; break;
                 }
                 break;
@@ -254,9 +254,9 @@ namespace ElreTec
         }
         private void Wsel_DataFolder_cmb_KeyUp(object sender, KeyEventArgs e)
         {
-            // Key values 38 and 40 are the Up and Down arrow keys. Stepping through the combo with
-            // arrows reloads just as closing the dropdown does.
-            if ((38 == e.KeyValue) || (40 == e.KeyValue))
+            // Stepping through the combo with the Up and Down arrow keys reloads just as closing
+            // the dropdown does.
+            if ((Keys.Up == e.KeyCode) || (Keys.Down == e.KeyCode))
             {
                 if (Fsel_DataFolder_lst.SelectedIndex != Wsel_DataFolder_cmb.SelectedIndex)
                 {
@@ -278,7 +278,7 @@ namespace ElreTec
         }
         private void Wsel_DataFile_cmb_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((38 == e.KeyValue) || (40 == e.KeyValue))
+            if ((Keys.Up == e.KeyCode) || (Keys.Down == e.KeyCode))
             {
                 if (SelectDataGridViewRow(Fsel_DataFile_dgv) != Wsel_DataFile_cmb.SelectedIndex)
                 {
@@ -575,7 +575,7 @@ namespace ElreTec
         private bool Set_CsvDataFile(string str)
         {
             // Lines under 7 characters are skipped as blank, not treated as errors.
-            if (str.Length < 7) { return true; }
+            if (str.Length < CSV_FILE_MIN_STRE) { return true; }
             string zp = str;
             string[] xx;
             xx = zp.Split(new char[] { ',' });

@@ -285,7 +285,7 @@ namespace ElreTec
 			Dsel_CsvForm_dgv.RowTemplate.Height		= 15;
 			Dsel_DataList_dgv.RowTemplate.Height	= 16;
 
-			Wsel_TimeUnit_cmb.SelectedIndex = 0;
+			Wsel_TimeUnit_cmb.SelectedIndex = TIME_UNIT_NUMBER;
 
 			Wsel_SingleFile_bt.Left  = Wsel_LogFolderName_lbl.Left;
 			Wsel_SingleFile_txt.Width= Wsel_LogFolder_lbl.Width;
