@@ -111,12 +111,11 @@ namespace ElreTec
 			if (Dsel_AllWaveData_rd.Checked && !Wsel_AutoT_chk.Checked)
 			{
 				Dsel_TimeWork_txt.Text = Wsel_TimeSp_txt.Text;
-				int utp = s_TimeUnitSel;
-				Wsel_TimeUnitConvert(0, Dsel_TimeWork_txt, utp, TIME_UNIT_NUMBER);
+				Wsel_TimeUnitConvert(0, Dsel_TimeWork_txt, s_TimeUnitSel, TIME_UNIT_NUMBER);
 				stt = (long)Double.Parse(Dsel_TimeWork_txt.Text);
 
 				Dsel_TimeWork_txt.Text = Wsel_TimeWp_txt.Text;
-				Wsel_TimeUnitConvert(0, Dsel_TimeWork_txt, utp, TIME_UNIT_NUMBER);
+				Wsel_TimeUnitConvert(0, Dsel_TimeWork_txt, s_TimeUnitSel, TIME_UNIT_NUMBER);
 				// The end time is inclusive, so one is added to turn the last index into a count.
 				dmx = (long)Double.Parse(Dsel_TimeWork_txt.Text) + 1;
 			}
@@ -183,7 +182,7 @@ namespace ElreTec
 			//
 			for (int cnt = 3; cnt < Dsel_CsvForm_dgv.Columns.Count; cnt++)
 			{
-				Dsel_CsvForm_dgv.Columns[cnt].Visible = (col < cnt) ? false : true;
+				Dsel_CsvForm_dgv.Columns[cnt].Visible = cnt <= col;
 			}
 
 			//
@@ -646,9 +645,8 @@ namespace ElreTec
 									break;
 								}
 
-								String tps = "" + r_adr;
 								//１行にまとめて単一ファイルへ書き込み
-								wp.WriteLine(tps + "," + str);
+								wp.WriteLine(r_adr + "," + str);
 
 								r_adr += n_stp;
 								a_adr += n_stp;
@@ -715,7 +713,7 @@ namespace ElreTec
 				}
 
 				//
-				while (Write_ReadCsvFile2Convert(ref a_adr, ref r_adr, (long)n_stp, ref n_rem, t_of, org_n, wp)) ;
+				while (Write_ReadCsvFile2Convert(ref a_adr, ref r_adr, n_stp, ref n_rem, t_of, org_n, wp)) ;
 			}
 			catch (Exception s)
 			{
@@ -793,9 +791,8 @@ namespace ElreTec
 								break;
 							}
 
-							String tps = "" + r_adr;
 							//１行にまとめて単一ファイルへ書き込み
-							wp.WriteLine(tps + "," + str);
+							wp.WriteLine(r_adr + "," + str);
 
 							//
 							r_adr += n_stp;
@@ -1019,11 +1016,11 @@ namespace ElreTec
 			if (poo == dat) return;
 
 			//倍率設定
-			double dp = (double)prg.Size.Width / (double)prg.Maximum;
+			double dp = (double)prg.Size.Width / prg.Maximum;
 			// Skips the update when old and new values map to the same pixel column, e.g. width
 			// 200 and Maximum 1000 give 0.2 px per unit, so values 10 through 14 all draw at pixel
 			// 2.
-			if ((int)((double)poo * dp) == (int)((double)dat * dp)) return;
+			if ((int)(poo * dp) == (int)(dat * dp)) return;
 
 			//
 			if (poo < dat)
@@ -1038,7 +1035,7 @@ namespace ElreTec
 		//
 		private Boolean Not_BoolFlag(Boolean flg)
 		{
-			return (flg) ? false : true;
+			return !flg;
 		}
 		//
 		private String Get_Bool2Str(Boolean flg)
@@ -1048,7 +1045,7 @@ namespace ElreTec
 		//
 		private Boolean Get_Str2Bool(String msg)
 		{
-			return (msg == "1") ? true : false;
+			return msg == "1";
 		}
 		//
 		private int Get_Str2Int(String msg)

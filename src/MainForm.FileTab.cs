@@ -512,8 +512,7 @@ namespace ElreTec
 			Int32 fcnt = 0;
 			Int32 max = s_FnameData.Count;
 
-			System.DateTime sdt = Fsel_StartDate_dtp.Value;
-			int startday = int.Parse( sdt.ToString("yyyyMMdd") );
+			int startday = int.Parse( Fsel_StartDate_dtp.Value.ToString("yyyyMMdd") );
 			int enday = int.Parse( Fsel_EndDate_dtp.Value.ToString("yyyyMMdd") );
 
 			Fsel_DataFile_dgv.Rows.Clear();
@@ -691,7 +690,7 @@ namespace ElreTec
 			Wsel_TimeWp_txt.Enabled = Wsel_TimeWp_lbl.Enabled  = ! Wsel_TimeFix_chk.Checked &&  Wsel_TimeSp_txt.Enabled;
 
 			// LastFile & ReadFileList setup
-			Wsel_DataFile_lbl.Enabled = Wsel_DataFile_cmb.Enabled = (0 == Wsel_DataFile_cmb.Items.Count || true == Chk_AutoLastDataFile() ) ? false:true;
+			Wsel_DataFile_lbl.Enabled = Wsel_DataFile_cmb.Enabled = Not_BoolFlag(0 == Wsel_DataFile_cmb.Items.Count || true == Chk_AutoLastDataFile());
 			Fsel_DataFile_dgv.Enabled = Fsel_DataFile_lbl.Enabled = Wsel_DataFile_cmb.Enabled;
 			Fsel_LatestFile_chk.Enabled = Not_BoolFlag(Chk_AutoLastDataFile());
 			// Date filtering applies only to plain log listing, not to the single-file mode, USB
@@ -724,7 +723,7 @@ namespace ElreTec
 			Wsel_Set_StartScrollBar();
 
 			// Parameter Undo
-			Wsel_Undo_bt.Enabled = (0 < s_Undo_Count ? true:false);
+			Wsel_Undo_bt.Enabled = 0 < s_Undo_Count;
 			if(s_Undo_Count==0){ Wsel_Undo_bt.ForeColor = SystemColors.ControlText; }
 		}
 
@@ -738,11 +737,11 @@ namespace ElreTec
 			// The start number can be edited only when there is more than one start position and
 			// newest-data mode is unavailable or off.
 			Wsel_StartFile_num.Enabled = ( 0 < Wsel_StartFile_num.Maximum && (false == Wsel_LatestData_chk.Enabled || false == Wsel_LatestData_chk.Checked) ) ? bfr:false;
-			Wsel_UpdateData_bt.Enabled  = ( 0 < Wsel_StartFile_num.Maximum && false == Chk_AutoLastDataFile() ) ? true:false;
+			Wsel_UpdateData_bt.Enabled  = 0 < Wsel_StartFile_num.Maximum && false == Chk_AutoLastDataFile();
 			Wsel_Set_StartScrollBar();
 
 			// LAST file_check
-			Wsel_LatestData_chk.Enabled = (Fsel_SubFolder_0_rd.Checked || Fsel_DorbetraUsbForm_chk.Checked) ? false:true;
+			Wsel_LatestData_chk.Enabled = Not_BoolFlag(Fsel_SubFolder_0_rd.Checked || Fsel_DorbetraUsbForm_chk.Checked);
 
 			Wsel_LogFolderName_lbl.Visible = Wsel_LogFolder_lbl.Visible = bfr;
 			Wsel_SingleFile_bt.Visible = Wsel_SingleFile_txt.Visible = Fsel_SubFolder_0_rd.Checked;
@@ -781,7 +780,7 @@ namespace ElreTec
 			if( Wsel_StartFile_hsb.Maximum < (int)Wsel_StartFile_num.Maximum ){
 				Wsel_Set_StartScrollBar();
 			}
-			Wsel_StartFile_num.Value = (decimal)(Wsel_StartFile_hsb.Value);
+			Wsel_StartFile_num.Value = Wsel_StartFile_hsb.Value;
 		}
 
 		// Preview data count

@@ -128,7 +128,7 @@ namespace ElreTec
 			o1.CheckFileExists = true;						// ファイルが存在していることを確認する
 			o1.CheckPathExists = true;						// パスが存在していることを確認する
 			if(o1.ShowDialog() == DialogResult.OK)
-				return(o1.FileName.ToString());				// 選択したファイル名までの設定を返す。path部もここに入る。
+				return(o1.FileName);				// 選択したファイル名までの設定を返す。path部もここに入る。
 			return("");
 		}
 

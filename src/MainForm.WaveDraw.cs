@@ -378,8 +378,8 @@ namespace ElreTec
             // long decimal fractions.
             ck1 =  (vl + wc / 3.00).ToString().Trim().Length;
             ck2 =  (vl + wc / 4.00).ToString().Trim().Length;
-            ck4 = ((vl + wc / 5.00)).ToString().Trim().Length;
-            ck5 = ((vl + wc / 7.00)).ToString().Trim().Length;
+            ck4 = (vl + wc / 5.00).ToString().Trim().Length;
+            ck5 = (vl + wc / 7.00).ToString().Trim().Length;
 
             if (ck5 <= ck1 && ck5 <= ck2 && ck5 <= ck4)
                 dec = 7;
@@ -1228,8 +1228,7 @@ namespace ElreTec
 
             Dsel_TimeWork_txt.Text = vl.ToString("F8");
 
-            int sel2 = Wsel_TimeUnit_cmb.SelectedIndex;
-            Wsel_TimeUnitFloatConvert(1, Dsel_TimeWork_txt, TIME_UNIT_SECONDS, sel2);    // 単位に応じて計算方法を使い分ける
+            Wsel_TimeUnitFloatConvert(1, Dsel_TimeWork_txt, TIME_UNIT_SECONDS, Wsel_TimeUnit_cmb.SelectedIndex);    // 単位に応じて計算方法を使い分ける
 
             return Dsel_TimeWork_txt.Text;     // 最初は浮動で計算→単位に近づける
         }

@@ -28,7 +28,7 @@ namespace ElreTec
         {
             // When the extraction checkbox is set, the step size is the read-count control's
             // maximum instead of its current value.
-            int mstp = (int)(((Boolean)Wsel_ExtractionNum_chk.Checked) ? Wsel_ReadFile_num.Maximum : Wsel_ReadFile_num.Value);
+            int mstp = (int)(Wsel_ExtractionNum_chk.Checked ? Wsel_ReadFile_num.Maximum : Wsel_ReadFile_num.Value);
             int sdmx = (int)Wsel_StartFile_num.Maximum;
             // If one page would be wider than the whole start-file range, the scrollbar is
             // disabled and the page is clamped to the range plus one. For example, with sdmx 40
@@ -69,7 +69,7 @@ namespace ElreTec
         {
             // Turning the date display on or off under automatic time clears the undo history,
             // because the stored time strings no longer match the view.
-            if ((Boolean)Wsel_AutoT_chk.Checked) { s_Undo_Count = 0; }
+            if (Wsel_AutoT_chk.Checked) { s_Undo_Count = 0; }
             Wsel_EnablePanel();
             Draw_Waveform_LogData(0);
         }
@@ -133,8 +133,8 @@ namespace ElreTec
                 // The guard stops Wsel_Time_txt_TextChanged from clearing the undo count while the
                 // restored texts are written back.
                 s_BootFlag = true;
-                Wsel_TimeSp_txt.Text = s_Undo_StrSp[(int)s_Undo_Count];
-                Wsel_TimeWp_txt.Text = s_Undo_StrEp[(int)s_Undo_Count];
+                Wsel_TimeSp_txt.Text = s_Undo_StrSp[s_Undo_Count];
+                Wsel_TimeWp_txt.Text = s_Undo_StrEp[s_Undo_Count];
                 s_BootFlag = false;
                 // Mode 1 draws even when OnlyWaveformButton_chk is off, so an undo always shows
                 // its result.
@@ -576,9 +576,8 @@ namespace ElreTec
         {
             // Lines under 7 characters are skipped as blank, not treated as errors.
             if (str.Length < CSV_FILE_MIN_STRE) { return true; }
-            string zp = str;
             string[] xx;
-            xx = zp.Split(new char[] { ',' });
+            xx = str.Split(new char[] { ',' });
             // Only the first four fields are used. Extra fields are ignored.
             if (xx.Length < 4) { return false; }
             int us = 0;
@@ -636,7 +635,7 @@ namespace ElreTec
                         {
                             // The state format is recognised only when "state" appears after
                             // position 0 of the column header line.
-                            s_DorbetraTypeForm = ((0 < xs.IndexOf("state")) ? true : false);
+                            s_DorbetraTypeForm = 0 < xs.IndexOf("state");
                             return 0;
                         }
                         break;
