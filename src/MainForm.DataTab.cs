@@ -45,7 +45,7 @@ namespace ElreTec
 			//ステータスの項目が無い場合、強制的に選択解除
 			enb = s_DorbetraTypeForm;
 			Dsel_ListState_rd.Enabled = enb;
-			Dsel_StateNomal_rd.Enabled = enb;
+			Dsel_StateNormal_rd.Enabled = enb;
 			Dsel_StateMode_rd.Enabled = enb;
 			Dsel_StateLimit_rd.Enabled = enb;
 			Dsel_StateArm_rd.Enabled = enb;
@@ -55,7 +55,7 @@ namespace ElreTec
 			{
 				Dsel_ListOut_rd.Checked = true;
 				Dsel_StateOut_rd.Checked = true;
-				if (Dsel_StateNomal_rd.Checked) Dsel_StateCase_rd.Checked = true;
+				if (Dsel_StateNormal_rd.Checked) Dsel_StateCase_rd.Checked = true;
 			}
 		}
 		/*----------------------------------------*/
@@ -255,7 +255,7 @@ namespace ElreTec
 			s_DataConvState = false;
 			//
 			sp.Stop();
-			Debug_DrowTime_lbl.Text = "Drow: " + sp.ElapsedMilliseconds + "mS";
+			Debug_DrawTime_lbl.Text = "Drow: " + sp.ElapsedMilliseconds + "mS";
 		}
 		private void Dsel_ListInitTable()
 		{
@@ -572,7 +572,7 @@ namespace ElreTec
 			s_DataConvState = false;
 			//
 			sp.Stop();
-			Debug_DrowTime_lbl.Text = "Drow: " + sp.ElapsedMilliseconds + "mS";
+			Debug_DrawTime_lbl.Text = "Drow: " + sp.ElapsedMilliseconds + "mS";
 		}
 		//単一のＣＳＶファイルを処理
 		private void Dsel_SingleFileProcessing(String wfname, int n_rem)
@@ -607,7 +607,7 @@ namespace ElreTec
 				if (Dsel_HeaderOn_rd.Checked)
 				{
 					wp.WriteLine("Sample Period : " + Wsel_SamplePeriod_lbl.Text + " sec");
-					wp.WriteLine(Ret_SelectDataHeard());
+					wp.WriteLine(Ret_SelectDataHeader());
 				}
 
 				//
@@ -709,7 +709,7 @@ namespace ElreTec
 				if (Dsel_HeaderOn_rd.Checked)
 				{
 					wp.WriteLine("Sample Period : " + Wsel_SamplePeriod_lbl.Text + " sec");
-					wp.WriteLine(Ret_SelectDataHeard());
+					wp.WriteLine(Ret_SelectDataHeader());
 				}
 
 				//
@@ -850,7 +850,7 @@ namespace ElreTec
 			if (Dsel_StateOff_rd.Checked) return str2;
 
 			//「State」と「Output」出力時は、「３行目」を選択
-			if (Dsel_StateNomal_rd.Checked) return str2 + ',' + vtp[3];
+			if (Dsel_StateNormal_rd.Checked) return str2 + ',' + vtp[3];
 
 			//「Output」
 			str2 += "," + ((hst & DATA_BIT_OUT) == 0 ? "0" : "1");
@@ -883,7 +883,7 @@ namespace ElreTec
 			return str2;
 		}
 		//
-		private String Ret_SelectDataHeard()
+		private String Ret_SelectDataHeader()
 		{
 			//「Output」
 			String str = "Number,Vmeas(V),Imeas(A)";
@@ -892,7 +892,7 @@ namespace ElreTec
 			if (Dsel_StateOff_rd.Checked) return str;
 
 			//「State」
-			if (Dsel_StateNomal_rd.Checked) return str + ",State(Hex)";
+			if (Dsel_StateNormal_rd.Checked) return str + ",State(Hex)";
 
 			//ステータス
 			str += ",Output";

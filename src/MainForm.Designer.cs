@@ -137,7 +137,7 @@ namespace ElreTec
 			this.GraphView_pbx = new System.Windows.Forms.PictureBox();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
 			this.button1 = new System.Windows.Forms.Button();
-			this.Dsel_Clipbord_bt = new System.Windows.Forms.Button();
+			this.Dsel_Clipboard_bt = new System.Windows.Forms.Button();
 			this.label3 = new System.Windows.Forms.Label();
 			this.Dsel_SamplNum_pbr = new System.Windows.Forms.ProgressBar();
 			this.label31 = new System.Windows.Forms.Label();
@@ -205,7 +205,7 @@ namespace ElreTec
 			this.groupBox9 = new System.Windows.Forms.GroupBox();
 			this.Dsel_StateOff_rd = new System.Windows.Forms.RadioButton();
 			this.Dsel_StateCase_rd = new System.Windows.Forms.RadioButton();
-			this.Dsel_StateNomal_rd = new System.Windows.Forms.RadioButton();
+			this.Dsel_StateNormal_rd = new System.Windows.Forms.RadioButton();
 			this.Dsel_FileNum_lbl = new System.Windows.Forms.Label();
 			this.label27 = new System.Windows.Forms.Label();
 			this.label25 = new System.Windows.Forms.Label();
@@ -227,7 +227,7 @@ namespace ElreTec
 			this.timer1 = new System.Windows.Forms.Timer(this.components);
 			this.VersionMsg_lbl = new System.Windows.Forms.Label();
 			this.VersionNumber_lbl = new System.Windows.Forms.Label();
-			this.Debug_DrowTime_lbl = new System.Windows.Forms.Label();
+			this.Debug_DrawTime_lbl = new System.Windows.Forms.Label();
 			this.OnlyWaveformButton_chk = new System.Windows.Forms.CheckBox();
 			this.Draw_WaveViewCont_pbr = new System.Windows.Forms.ProgressBar();
 			this.File_LoadCont_pbr = new System.Windows.Forms.ProgressBar();
@@ -561,7 +561,7 @@ namespace ElreTec
 			this.Fsel_SubFolder_0_rd.TabStop = true;
 			this.Fsel_SubFolder_0_rd.Text = "未選択";
 			this.Fsel_SubFolder_0_rd.UseVisualStyleBackColor = true;
-			this.Fsel_SubFolder_0_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectForder_rd_CheckedChanged);
+			this.Fsel_SubFolder_0_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectFolder_rd_CheckedChanged);
 			// 
 			// Fsel_LogFolder_4_txt
 			// 
@@ -585,7 +585,7 @@ namespace ElreTec
 			this.Fsel_SubFolder_5_rd.TabIndex = 13;
 			this.Fsel_SubFolder_5_rd.Text = "フォルダ  ５";
 			this.Fsel_SubFolder_5_rd.UseVisualStyleBackColor = true;
-			this.Fsel_SubFolder_5_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectForder_rd_CheckedChanged);
+			this.Fsel_SubFolder_5_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectFolder_rd_CheckedChanged);
 			// 
 			// Fsel_LogFolder_3_txt
 			// 
@@ -609,7 +609,7 @@ namespace ElreTec
 			this.Fsel_SubFolder_4_rd.TabIndex = 10;
 			this.Fsel_SubFolder_4_rd.Text = "フォルダ  ４";
 			this.Fsel_SubFolder_4_rd.UseVisualStyleBackColor = true;
-			this.Fsel_SubFolder_4_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectForder_rd_CheckedChanged);
+			this.Fsel_SubFolder_4_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectFolder_rd_CheckedChanged);
 			// 
 			// Fsel_LogFolder_4_bt
 			// 
@@ -631,7 +631,7 @@ namespace ElreTec
 			this.Fsel_SubFolder_3_rd.TabIndex = 7;
 			this.Fsel_SubFolder_3_rd.Text = "フォルダ  ３";
 			this.Fsel_SubFolder_3_rd.UseVisualStyleBackColor = true;
-			this.Fsel_SubFolder_3_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectForder_rd_CheckedChanged);
+			this.Fsel_SubFolder_3_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectFolder_rd_CheckedChanged);
 			// 
 			// Fsel_LogFolder_1_bt
 			// 
@@ -653,7 +653,7 @@ namespace ElreTec
 			this.Fsel_SubFolder_2_rd.TabIndex = 4;
 			this.Fsel_SubFolder_2_rd.Text = "フォルダ  ２";
 			this.Fsel_SubFolder_2_rd.UseVisualStyleBackColor = true;
-			this.Fsel_SubFolder_2_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectForder_rd_CheckedChanged);
+			this.Fsel_SubFolder_2_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectFolder_rd_CheckedChanged);
 			// 
 			// Fsel_SubFolder_1_rd
 			// 
@@ -664,7 +664,7 @@ namespace ElreTec
 			this.Fsel_SubFolder_1_rd.TabIndex = 1;
 			this.Fsel_SubFolder_1_rd.Text = "フォルダ  １";
 			this.Fsel_SubFolder_1_rd.UseVisualStyleBackColor = true;
-			this.Fsel_SubFolder_1_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectForder_rd_CheckedChanged);
+			this.Fsel_SubFolder_1_rd.CheckedChanged += new System.EventHandler(this.Fsel_SelectFolder_rd_CheckedChanged);
 			// 
 			// Fsel_LogFolder_3_bt
 			// 
@@ -1474,7 +1474,7 @@ namespace ElreTec
 			// 
 			this.tabPage3.BackColor = System.Drawing.SystemColors.Control;
 			this.tabPage3.Controls.Add(this.button1);
-			this.tabPage3.Controls.Add(this.Dsel_Clipbord_bt);
+			this.tabPage3.Controls.Add(this.Dsel_Clipboard_bt);
 			this.tabPage3.Controls.Add(this.label3);
 			this.tabPage3.Controls.Add(this.Dsel_SamplNum_pbr);
 			this.tabPage3.Controls.Add(this.label31);
@@ -1520,15 +1520,15 @@ namespace ElreTec
 			this.button1.UseVisualStyleBackColor = true;
 			this.button1.Click += new System.EventHandler(this.button1_Click);
 			// 
-			// Dsel_Clipbord_bt
+			// Dsel_Clipboard_bt
 			// 
-			this.Dsel_Clipbord_bt.Location = new System.Drawing.Point(913, 61);
-			this.Dsel_Clipbord_bt.Name = "Dsel_Clipbord_bt";
-			this.Dsel_Clipbord_bt.Size = new System.Drawing.Size(73, 20);
-			this.Dsel_Clipbord_bt.TabIndex = 28;
-			this.Dsel_Clipbord_bt.Text = "クリップボード";
-			this.Dsel_Clipbord_bt.UseVisualStyleBackColor = true;
-			this.Dsel_Clipbord_bt.Click += new System.EventHandler(this.Dsel_Clipbord_bt_Click);
+			this.Dsel_Clipboard_bt.Location = new System.Drawing.Point(913, 61);
+			this.Dsel_Clipboard_bt.Name = "Dsel_Clipboard_bt";
+			this.Dsel_Clipboard_bt.Size = new System.Drawing.Size(73, 20);
+			this.Dsel_Clipboard_bt.TabIndex = 28;
+			this.Dsel_Clipboard_bt.Text = "クリップボード";
+			this.Dsel_Clipboard_bt.UseVisualStyleBackColor = true;
+			this.Dsel_Clipboard_bt.Click += new System.EventHandler(this.Dsel_Clipboard_bt_Click);
 			// 
 			// label3
 			// 
@@ -2289,7 +2289,7 @@ namespace ElreTec
 			// 
 			this.groupBox9.Controls.Add(this.Dsel_StateOff_rd);
 			this.groupBox9.Controls.Add(this.Dsel_StateCase_rd);
-			this.groupBox9.Controls.Add(this.Dsel_StateNomal_rd);
+			this.groupBox9.Controls.Add(this.Dsel_StateNormal_rd);
 			this.groupBox9.ForeColor = System.Drawing.Color.DarkGreen;
 			this.groupBox9.Location = new System.Drawing.Point(186, 52);
 			this.groupBox9.Name = "groupBox9";
@@ -2320,18 +2320,18 @@ namespace ElreTec
 			this.Dsel_StateCase_rd.UseVisualStyleBackColor = true;
 			this.Dsel_StateCase_rd.CheckedChanged += new System.EventHandler(this.Dsel_Select_rd_CheckedChanged);
 			// 
-			// Dsel_StateNomal_rd
+			// Dsel_StateNormal_rd
 			// 
-			this.Dsel_StateNomal_rd.AutoSize = true;
-			this.Dsel_StateNomal_rd.Checked = true;
-			this.Dsel_StateNomal_rd.Location = new System.Drawing.Point(11, 21);
-			this.Dsel_StateNomal_rd.Name = "Dsel_StateNomal_rd";
-			this.Dsel_StateNomal_rd.Size = new System.Drawing.Size(47, 16);
-			this.Dsel_StateNomal_rd.TabIndex = 0;
-			this.Dsel_StateNomal_rd.TabStop = true;
-			this.Dsel_StateNomal_rd.Text = "標準";
-			this.Dsel_StateNomal_rd.UseVisualStyleBackColor = true;
-			this.Dsel_StateNomal_rd.CheckedChanged += new System.EventHandler(this.Dsel_Select_rd_CheckedChanged);
+			this.Dsel_StateNormal_rd.AutoSize = true;
+			this.Dsel_StateNormal_rd.Checked = true;
+			this.Dsel_StateNormal_rd.Location = new System.Drawing.Point(11, 21);
+			this.Dsel_StateNormal_rd.Name = "Dsel_StateNormal_rd";
+			this.Dsel_StateNormal_rd.Size = new System.Drawing.Size(47, 16);
+			this.Dsel_StateNormal_rd.TabIndex = 0;
+			this.Dsel_StateNormal_rd.TabStop = true;
+			this.Dsel_StateNormal_rd.Text = "標準";
+			this.Dsel_StateNormal_rd.UseVisualStyleBackColor = true;
+			this.Dsel_StateNormal_rd.CheckedChanged += new System.EventHandler(this.Dsel_Select_rd_CheckedChanged);
 			// 
 			// Dsel_FileNum_lbl
 			// 
@@ -2599,16 +2599,16 @@ namespace ElreTec
 			this.VersionNumber_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.VersionNumber_lbl.Visible = false;
 			// 
-			// Debug_DrowTime_lbl
+			// Debug_DrawTime_lbl
 			// 
-			this.Debug_DrowTime_lbl.AutoSize = true;
-			this.Debug_DrowTime_lbl.ForeColor = System.Drawing.Color.Blue;
-			this.Debug_DrowTime_lbl.Location = new System.Drawing.Point(679, 12);
-			this.Debug_DrowTime_lbl.Name = "Debug_DrowTime_lbl";
-			this.Debug_DrowTime_lbl.Size = new System.Drawing.Size(59, 12);
-			this.Debug_DrowTime_lbl.TabIndex = 10;
-			this.Debug_DrowTime_lbl.Text = "Drow: 0mS";
-			this.Debug_DrowTime_lbl.Visible = false;
+			this.Debug_DrawTime_lbl.AutoSize = true;
+			this.Debug_DrawTime_lbl.ForeColor = System.Drawing.Color.Blue;
+			this.Debug_DrawTime_lbl.Location = new System.Drawing.Point(679, 12);
+			this.Debug_DrawTime_lbl.Name = "Debug_DrawTime_lbl";
+			this.Debug_DrawTime_lbl.Size = new System.Drawing.Size(59, 12);
+			this.Debug_DrawTime_lbl.TabIndex = 10;
+			this.Debug_DrawTime_lbl.Text = "Drow: 0mS";
+			this.Debug_DrawTime_lbl.Visible = false;
 			// 
 			// OnlyWaveformButton_chk
 			// 
@@ -2677,7 +2677,7 @@ namespace ElreTec
 			this.Controls.Add(this.VersionMsg_lbl);
 			this.Controls.Add(this.File_LoadCont_lbl);
 			this.Controls.Add(this.Draw_WaveViewCont_lbl);
-			this.Controls.Add(this.Debug_DrowTime_lbl);
+			this.Controls.Add(this.Debug_DrawTime_lbl);
 			this.Controls.Add(this.Debug_chk);
 			this.Controls.Add(this.pictureBox2);
 			this.Controls.Add(this.tabControl1);

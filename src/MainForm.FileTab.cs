@@ -108,7 +108,7 @@ namespace ElreTec
  				if(Dsel_DataNumOrg_rd.Checked){ fs.WriteLine("DNO\t1"); }	// Data No. initialize value change
 				if(Dsel_DataNumZero_rd.Checked){ fs.WriteLine("DNZ\t1"); }// Data No. actually clock
 
-				if(Dsel_StateNomal_rd.Checked){ fs.WriteLine("DSN\t1"); }	// Special Status code-display
+				if(Dsel_StateNormal_rd.Checked){ fs.WriteLine("DSN\t1"); }	// Special Status code-display
 				if(Dsel_StateCase_rd.Checked){ fs.WriteLine("DSC\t1"); }
 				if(Dsel_StateOff_rd.Checked){ fs.WriteLine("DSF\t1"); }
 				if(Dsel_StateOut_rd.Checked){ fs.WriteLine("DST\t1"); }
@@ -192,7 +192,7 @@ namespace ElreTec
 		}
 
 		// フォルダ（１−５）抽出ｻﾌﾞﾌｫﾙﾀﾞ選択ﾗｼﾞｵﾎﾞﾀﾝ
-		private void Fsel_SelectForder_rd_CheckedChanged(System.Object sender,System.EventArgs e)
+		private void Fsel_SelectFolder_rd_CheckedChanged(System.Object sender,System.EventArgs e)
 		{
             // Checking one radio button also unchecks another; reloading only for the checked one
             // avoids a second reload.

@@ -39,7 +39,7 @@ namespace ElreTec
 			high = dat;
 		}
 		// 変数値の入れ替え（Double）
-		private void Swap_DobleValue(ref double low, ref double high)
+		private void Swap_DoubleValue(ref double low, ref double high)
 		{
 			double dat;
 
@@ -295,7 +295,7 @@ namespace ElreTec
 			// Column index 2 must exist in the grid, or this throws.
 			Fsel_DataFile_dgv.Columns[2].Visible = ckstatus;
             Dsel_TimeWork_txt.Visible = ckstatus;
-            Debug_DrowTime_lbl.Visible = ckstatus;
+            Debug_DrawTime_lbl.Visible = ckstatus;
 			Thread.Sleep(10);		// 必ず待つ！！
         }
 

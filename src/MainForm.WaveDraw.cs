@@ -136,7 +136,7 @@ namespace ElreTec
                 {
                     // Manual limits entered upside down are swapped both in the values and in the
                     // text boxes, so the UI shows the order that was used.
-                    Swap_DobleValue(ref dn, ref up);
+                    Swap_DoubleValue(ref dn, ref up);
                     Swap_TextBoxString(Wsel_VoltDn_txt, Wsel_VoltUp_txt);
                 }
             }
@@ -162,7 +162,7 @@ namespace ElreTec
                 cdn = Get_Str2Double(Wsel_CurrDn_txt.Text);
                 // 上下が逆のとき
                 if (cup < cdn) {
-                    Swap_DobleValue(ref cdn, ref cup);
+                    Swap_DoubleValue(ref cdn, ref cup);
                     Swap_TextBoxString(Wsel_CurrDn_txt, Wsel_CurrUp_txt);
                 }
             }
@@ -173,7 +173,7 @@ namespace ElreTec
                 // Mode 2 redraws only the time labels when the visible index range is unchanged;
                 // any change in range falls back to a full redraw (mode 0).
                 if (sp == s_LastSpView && ep == s_LastEpView) {
-                    Draw_OutTimeMassage(15, ts, te, tsu, mode);
+                    Draw_OutTimeMessage(15, ts, te, tsu, mode);
                 } else {
                     mode = 0;
                 }
@@ -186,7 +186,7 @@ namespace ElreTec
                 GraphPaint(0, 0, GraphView_pbx.Width, GraphView_pbx.Height, 0, 7);
                 Draw_OneScaleGraph(0, 2, dn, up, ts, te, "電圧 [V] ->");
                 Draw_OneScaleGraph(1, 1, cdn, cup, ts, te, "電流 [A] ->");
-                Draw_OutTimeMassage(12, ts, te, tsu, mode);
+                Draw_OutTimeMessage(12, ts, te, tsu, mode);
                 ProgrBar_SmoothCont(Draw_WaveViewCont_pbr, 10);
                 if (Wsel_UseV_chk.Checked) {
                     Draw_VoltDataLineGraph(0, 2, sp, ep, ts, tsk);
@@ -443,7 +443,7 @@ namespace ElreTec
         }
 
         // グラフ一番下の時間出力部
-        private void Draw_OutTimeMassage(int pen, double ts, double te, double corr, int mode)
+        private void Draw_OutTimeMessage(int pen, double ts, double te, double corr, int mode)
         {
             // 目盛り表示の左位置 //
             const int SCALE_DRAW = 65;
@@ -954,7 +954,7 @@ namespace ElreTec
 
                 // 見易くする //
                 if (up < dn)
-                    Swap_DobleValue(ref dn, ref up);
+                    Swap_DoubleValue(ref dn, ref up);
 
                 // 値チェック
                 switch (sel) {
@@ -981,7 +981,7 @@ namespace ElreTec
                 if (sel == 2) {                         // 出力〜時間
                     // Only time changes are stored in the undo buffer; vertical zooms are not
                     // undoable.
-                    Wsel_UndoStrDatafSet();
+                    Wsel_UndoStrDataSet();
 
                     tsp = Wsel_TimeSp_txt.Text;
                     twp = Wsel_TimeWp_txt.Text;
@@ -1046,7 +1046,7 @@ namespace ElreTec
                     break;
 
                 case 2:                                 // 出力〜時間
-                     Wsel_UndoStrDatafSet();
+                     Wsel_UndoStrDataSet();
 
                     // 縮小中は時間固定をはずす //
                     if (Wsel_AutoT_chk.Checked) {
@@ -1113,7 +1113,7 @@ namespace ElreTec
         }
 
         // Undo用データ保存などの処理
-        private void Wsel_UndoStrDatafSet()
+        private void Wsel_UndoStrDataSet()
         {
             // 上限を越えている場合上位部を消去を作る //
             if (s_Undo_Count >= UNDO_COUNT_BUF) {
@@ -1159,35 +1159,35 @@ namespace ElreTec
         private double GetStr_Ypos2val(int func, int sel, double pos)
         {
 
-            double xa = 0;
             double ya = 0;
-            double xe = 0;
             double ye = 0;
-            s_GViewport[sel].Get_YposData(out xa, out ya, out xe, out ye);
+            double da = 0;
+            double de = 0;
+            s_GViewport[sel].Get_YposData(out ya, out ye, out da, out de);
 
-            // ub is half the span in value units; in GetStr_Xpos2val it is a quarter.
-            double ub = (xa - ya) * 0.5;
+            // ub is half the pixel span; in GetStr_Xpos2val it is a quarter.
+            double ub = (ya - ye) * 0.5;
 
             switch (func) {
                 case 1:                     // 右クリック上
-                    pos = xa + ub;
+                    pos = ya + ub;
                     break;
                 case 2:                     // 右クリック下
-                    pos = ya - ub;
+                    pos = ye - ub;
                     break;
 
                 default:
                     // Drag limits are clamped to half a span beyond the current range.
-                    if (pos > xa + ub)  // 枠より上に動いていたら枠内に補正する
-                        pos = xa + ub;
-                    if (pos < ya - ub) // 枠より下に動いていたら枠内に補正する
-                        pos = ya - ub;
+                    if (pos > ya + ub)  // 枠より上に動いていたら枠内に補正する
+                        pos = ya + ub;
+                    if (pos < ye - ub) // 枠より下に動いていたら枠内に補正する
+                        pos = ye - ub;
                     break;
             }
 
-            double wrk = (ye - xe) / (ya - xa);
+            double wrk = (de - da) / (ye - ya);
             // The result is truncated toward zero to 4 decimals, e.g. 1.23456 gives 1.2345.
-            long vl = (long)(((pos - xa) * wrk + xe) * 10000);
+            long vl = (long)(((pos - ya) * wrk + da) * 10000);
 
             return vl*0.0001;                 // 四捨五入対策
         }
@@ -1196,31 +1196,31 @@ namespace ElreTec
         private string GetStr_Xpos2val(int func, int sel, double pos)
         {
             double xa = 0;
-            double ya = 0;
             double xe = 0;
-            double ye = 0;
-            s_GViewport[sel].Get_XposData(out xa, out ya, out xe, out ye);     
+            double da = 0;
+            double de = 0;
+            s_GViewport[sel].Get_XposData(out xa, out xe, out da, out de);     
 
             // Click zoom-out widens time by a quarter span on each side, i.e. 1.5 times the width.
-            double ub = (ya - xa) *0.25;
+            double ub = (xe - xa) *0.25;
 
             switch (func) {
                 case 1:                     // 右クリック左
                     pos = xa - ub;
                     break;
                 case 2:                     // 右クリック右
-                    pos = ya + ub;
+                    pos = xe + ub;
                     break;
 
                 default:
                     if (pos < xa - ub)  // 枠より左に動いていたら枠内に補正する
                         pos = xa - ub;
-                    if (pos > ya + ub) // 枠より右に動いていたら枠内に補正する
-                        pos = ya + ub;
+                    if (pos > xe + ub) // 枠より右に動いていたら枠内に補正する
+                        pos = xe + ub;
                     break;
             }
-            double wrk = (ye - xe) / (ya - xa);
-            double vl = (pos - xa) * wrk + xe;
+            double wrk = (de - da) / (xe - xa);
+            double vl = (pos - xa) * wrk + da;
 
             // Times before the log start are clamped to 0.
             if (vl < 0)         // マウスがマイナス方向へずれていたときは0
@@ -1249,7 +1249,7 @@ namespace ElreTec
             Dsel_EnablePanel(true);
         }
 
-        private void Dsel_Clipbord_bt_Click(object sender, EventArgs e)
+        private void Dsel_Clipboard_bt_Click(object sender, EventArgs e)
         {
             if (Dsel_DataList_dgv.SelectedCells.Count > 0) {
                 // Copies only the selected grid cells; with no selection, the clipboard is emptied

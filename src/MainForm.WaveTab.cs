@@ -460,7 +460,7 @@ namespace ElreTec
             Fsel_DataFolder_lst.Refresh();
             Fsel_DataFile_dgv.Refresh();
             wc.Stop();
-            Debug_DrowTime_lbl.Text = "Fs: " + wc.ElapsedMilliseconds.ToString() + "mS";
+            Debug_DrawTime_lbl.Text = "Fs: " + wc.ElapsedMilliseconds.ToString() + "mS";
 
             if (0 < f0)
             {
@@ -493,7 +493,7 @@ namespace ElreTec
             ProgrBar_SmoothCont(File_LoadCont_pbr, 95);
             f0 = Read_CsvDataFile(path, dname);
             wc.Stop();
-            Debug_DrowTime_lbl.Text = "Fs: " + wc.ElapsedMilliseconds.ToString() + "mS";
+            Debug_DrawTime_lbl.Text = "Fs: " + wc.ElapsedMilliseconds.ToString() + "mS";
             if (0 < f0)
             {
                 // Only result 2 (file not found) sets its own message. Result 1 has already set
@@ -822,7 +822,7 @@ namespace ElreTec
             GraphView_pbx.Refresh();
             Cursor.Current = bp;
             wc.Stop();
-            Debug_DrowTime_lbl.Text = "Drow: " + wc.ElapsedMilliseconds.ToString() + "mS";
+            Debug_DrawTime_lbl.Text = "Drow: " + wc.ElapsedMilliseconds.ToString() + "mS";
             // The message is shown again when drawing itself set an error text.
             if (0 < Wsel_ErrorMsg_lbl.Text.Length) { Wsel_ErrorMsg_lbl.Visible = true; }
         }

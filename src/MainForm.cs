@@ -146,7 +146,7 @@ namespace ElreTec
 		private System.Windows.Forms.GroupBox groupBox9;
 		private System.Windows.Forms.RadioButton Dsel_StateOff_rd;
 		private System.Windows.Forms.RadioButton Dsel_StateCase_rd;
-		private System.Windows.Forms.RadioButton Dsel_StateNomal_rd;
+		private System.Windows.Forms.RadioButton Dsel_StateNormal_rd;
 		private System.Windows.Forms.GroupBox groupBox8;
 		private System.Windows.Forms.RadioButton Dsel_DataNumZero_rd;
 		private System.Windows.Forms.RadioButton Dsel_DataNumOrg_rd;
@@ -227,7 +227,7 @@ namespace ElreTec
 		private System.Windows.Forms.Label label31;
 		private System.Windows.Forms.Label VersionMsg_lbl;
 		private System.Windows.Forms.Label VersionNumber_lbl;
-		private System.Windows.Forms.Label Debug_DrowTime_lbl;
+		private System.Windows.Forms.Label Debug_DrawTime_lbl;
 		private System.Windows.Forms.CheckBox OnlyWaveformButton_chk;
 		private System.Windows.Forms.ProgressBar Draw_WaveViewCont_pbr;
 		private System.Windows.Forms.ProgressBar File_LoadCont_pbr;
@@ -251,7 +251,7 @@ namespace ElreTec
 		private System.Windows.Forms.Button Wsel_Undo_bt;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.ProgressBar Dsel_SamplNum_pbr;
-		private System.Windows.Forms.Button Dsel_Clipbord_bt;
+		private System.Windows.Forms.Button Dsel_Clipboard_bt;
 		private System.Windows.Forms.CheckBox Wsel_DateTime_chk;
 		private System.Windows.Forms.CheckBox Wsel_TimeFix_chk;
 		private System.Windows.Forms.Button button1;
@@ -610,7 +610,7 @@ namespace ElreTec
 				case "DNO":	Dsel_DataNumOrg_rd.Checked	= true;	break;
 				case "DNZ":	Dsel_DataNumZero_rd.Checked	= true;	break;
 
-				case "DSN":	Dsel_StateNomal_rd.Checked	= true;	break;
+				case "DSN":	Dsel_StateNormal_rd.Checked	= true;	break;
 				case "DSC":	Dsel_StateCase_rd.Checked	= true;	break;
 				case "DSF":	Dsel_StateOff_rd.Checked	= true;	break;
 				case "DST":	Dsel_StateOut_rd.Checked	= true;	break;
