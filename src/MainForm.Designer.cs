@@ -1082,7 +1082,7 @@ namespace ElreTec
 			this.Wsel_AutoT_chk.TabIndex = 1;
 			this.Wsel_AutoT_chk.Text = "自動スケール";
 			this.Wsel_AutoT_chk.UseVisualStyleBackColor = true;
-			this.Wsel_AutoT_chk.CheckedChanged += new System.EventHandler(this.Wsel_Date_chk_CheckedChanged);
+			this.Wsel_AutoT_chk.CheckedChanged += new System.EventHandler(this.Wsel_Graph_chk_CheckedChanged);
 			// 
 			// Wsel_TimeUnit_cmb
 			// 
@@ -1179,7 +1179,7 @@ namespace ElreTec
 			this.Wsel_UseO_chk.TabIndex = 12;
 			this.Wsel_UseO_chk.Text = "出力表示";
 			this.Wsel_UseO_chk.UseVisualStyleBackColor = true;
-			this.Wsel_UseO_chk.CheckedChanged += new System.EventHandler(this.Wsel_Date_chk_CheckedChanged);
+			this.Wsel_UseO_chk.CheckedChanged += new System.EventHandler(this.Wsel_Graph_chk_CheckedChanged);
 			// 
 			// Wsel_UseV_chk
 			// 
@@ -1193,7 +1193,7 @@ namespace ElreTec
 			this.Wsel_UseV_chk.TabIndex = 0;
 			this.Wsel_UseV_chk.Text = "電圧表示";
 			this.Wsel_UseV_chk.UseVisualStyleBackColor = true;
-			this.Wsel_UseV_chk.CheckedChanged += new System.EventHandler(this.Wsel_Date_chk_CheckedChanged);
+			this.Wsel_UseV_chk.CheckedChanged += new System.EventHandler(this.Wsel_Graph_chk_CheckedChanged);
 			// 
 			// Wsel_UseC_chk
 			// 
@@ -1207,7 +1207,7 @@ namespace ElreTec
 			this.Wsel_UseC_chk.TabIndex = 6;
 			this.Wsel_UseC_chk.Text = "電流表示";
 			this.Wsel_UseC_chk.UseVisualStyleBackColor = true;
-			this.Wsel_UseC_chk.CheckedChanged += new System.EventHandler(this.Wsel_Date_chk_CheckedChanged);
+			this.Wsel_UseC_chk.CheckedChanged += new System.EventHandler(this.Wsel_Graph_chk_CheckedChanged);
 			// 
 			// Wsel_AutoC_chk
 			// 
@@ -1221,7 +1221,7 @@ namespace ElreTec
 			this.Wsel_AutoC_chk.TabIndex = 7;
 			this.Wsel_AutoC_chk.Text = "自動スケール";
 			this.Wsel_AutoC_chk.UseVisualStyleBackColor = true;
-			this.Wsel_AutoC_chk.CheckedChanged += new System.EventHandler(this.Wsel_Date_chk_CheckedChanged);
+			this.Wsel_AutoC_chk.CheckedChanged += new System.EventHandler(this.Wsel_Graph_chk_CheckedChanged);
 			// 
 			// Wsel_AutoV_chk
 			// 
@@ -1235,7 +1235,7 @@ namespace ElreTec
 			this.Wsel_AutoV_chk.TabIndex = 1;
 			this.Wsel_AutoV_chk.Text = "自動スケール";
 			this.Wsel_AutoV_chk.UseVisualStyleBackColor = true;
-			this.Wsel_AutoV_chk.CheckedChanged += new System.EventHandler(this.Wsel_Date_chk_CheckedChanged);
+			this.Wsel_AutoV_chk.CheckedChanged += new System.EventHandler(this.Wsel_Graph_chk_CheckedChanged);
 			// 
 			// Wsel_CurrDn_txt
 			// 
@@ -1854,7 +1854,7 @@ namespace ElreTec
 			this.Dsel_ListSamplNum_chk.TabIndex = 3;
 			this.Dsel_ListSamplNum_chk.Text = "最大抽出数(100,000)";
 			this.Dsel_ListSamplNum_chk.UseVisualStyleBackColor = true;
-			this.Dsel_ListSamplNum_chk.CheckedChanged += new System.EventHandler(this.Dsel_Date_chk_CheckedChanged);
+			this.Dsel_ListSamplNum_chk.CheckedChanged += new System.EventHandler(this.Dsel_SamplNum_chk_CheckedChanged);
 			// 
 			// label16
 			// 
@@ -1964,7 +1964,7 @@ namespace ElreTec
 			this.Dsel_SamplingNum_chk.TabIndex = 6;
 			this.Dsel_SamplingNum_chk.Text = "最大抽出数(1,000,000)";
 			this.Dsel_SamplingNum_chk.UseVisualStyleBackColor = true;
-			this.Dsel_SamplingNum_chk.CheckedChanged += new System.EventHandler(this.Dsel_Date_chk_CheckedChanged);
+			this.Dsel_SamplingNum_chk.CheckedChanged += new System.EventHandler(this.Dsel_SamplNum_chk_CheckedChanged);
 			// 
 			// label22
 			// 

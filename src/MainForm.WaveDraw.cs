@@ -1244,7 +1244,7 @@ namespace ElreTec
 
         // イベント //
 
-        private void Dsel_Date_chk_CheckedChanged(object sender, EventArgs e)
+        private void Dsel_SamplNum_chk_CheckedChanged(object sender, EventArgs e)
         {
             Dsel_EnablePanel(true);
         }

@@ -65,9 +65,9 @@ namespace ElreTec
         {
             Draw_Waveform_LogData(2);
         }
-        private void Wsel_Date_chk_CheckedChanged(object sender, EventArgs e)
+        private void Wsel_Graph_chk_CheckedChanged(object sender, EventArgs e)
         {
-            // Turning the date display on or off under automatic time clears the undo history,
+            // A trace or auto-scale box changed under automatic time clears the undo history,
             // because the stored time strings no longer match the view.
             if (Wsel_AutoT_chk.Checked) { s_Undo_Count = 0; }
             Wsel_EnablePanel();
