@@ -23,14 +23,14 @@ namespace ElreTec
 			if (Dsel_ListColSel_rd.Checked) Dsel_DataList_dgv.SelectionMode = DataGridViewSelectionMode.ColumnHeaderSelect;
 
 			//
-			enb = (0 < Dsel_DataFile_txt.Text.Length) ? enb : false;
+			enb = (0 < Dsel_DataFile_lbl.Text.Length) ? enb : false;
 			Dsel_ListCond_bt.Enabled = enb;
 			Dsel_FileCond_bt.Enabled = enb;
 			Dsel_ListUpdate_bt.Enabled = enb;
 			Dsel_SaveFile_bt.Enabled = enb;
 
 			//単一のＣＳＶファイル設定時は、全てのファイル指定は無効
-			if (Fsel_SubFolder_0_rd.Checked && 0 < Dsel_DataFile_txt.Text.Length)
+			if (Fsel_SubFolder_0_rd.Checked && 0 < Dsel_DataFile_lbl.Text.Length)
 			{
 				Dsel_AllFileData_rd.Enabled = false;
 				// A single CSV file cannot use all-files mode, so the choice falls back to all
@@ -259,19 +259,19 @@ namespace ElreTec
 		}
 		private void Dsel_ListInitTable()
 		{
-			Dsel_DataList_txt.Text = "";
+			Dsel_DataList_lbl.Text = "";
 			Dsel_ListPeriod_lbl.Text = "";
 			Dsel_ListDataNum_lbl.Text = "";
 
 			Dsel_DataList_dgv.Rows.Clear();
 
-			Dsel_DataList_txt.Refresh();
+			Dsel_DataList_lbl.Refresh();
 			Dsel_ListPeriod_lbl.Refresh();
 			Dsel_ListDataNum_lbl.Refresh();
 			Dsel_DataList_dgv.Refresh();
 
 			Dsel_DataList_dgv.Columns[3].HeaderText = (Dsel_ListState_rd.Checked) ? Dsel_ListState_rd.Text : Dsel_ListOut_rd.Text;
-			Dsel_DataList_txt.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			Dsel_DataList_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 		}
 		//単一のＣＳＶファイルを処理
 		private void Dsel_SingleListUpdateProcessing(int n_rem)
@@ -284,7 +284,7 @@ namespace ElreTec
 			if (!Wsel_SingleFilePathSet(ref xfile, ref xfnam)) return;
 
 			//
-			Dsel_DataList_txt.Text = Dsel_DataFile_txt.Text;
+			Dsel_DataList_lbl.Text = Dsel_DataFile_lbl.Text;
 			Dsel_ListPeriod_lbl.Text = Wsel_SamplePeriod_lbl.Text;
 
 			//単一の場合、インデックスを「０」固定で実行
@@ -363,7 +363,7 @@ namespace ElreTec
 			if (fcb < 0) return;
 
 			//
-			Dsel_DataList_txt.Text = Dsel_DataFile_txt.Text;
+			Dsel_DataList_lbl.Text = Dsel_DataFile_lbl.Text;
 			Dsel_ListPeriod_lbl.Text = Wsel_SamplePeriod_lbl.Text;
 
 			//

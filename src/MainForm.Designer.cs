@@ -101,7 +101,7 @@ namespace ElreTec
 			this.Wsel_TimeWp_lbl = new System.Windows.Forms.Label();
 			this.Wsel_TimeFix_chk = new System.Windows.Forms.CheckBox();
 			this.Wsel_DateTime_chk = new System.Windows.Forms.CheckBox();
-			this.Wsel_StartTime_txt = new System.Windows.Forms.Label();
+			this.Wsel_StartTime_lbl = new System.Windows.Forms.Label();
 			this.Wsel_Undo_bt = new System.Windows.Forms.Button();
 			this.label28 = new System.Windows.Forms.Label();
 			this.Wsel_AutoT_chk = new System.Windows.Forms.CheckBox();
@@ -154,7 +154,7 @@ namespace ElreTec
 			this.Dsel_ListCond_bt = new System.Windows.Forms.Button();
 			this.Dsel_FileCond_bt = new System.Windows.Forms.Button();
 			this.Dsel_TimeWork_txt = new System.Windows.Forms.TextBox();
-			this.Dsel_DataList_txt = new System.Windows.Forms.Label();
+			this.Dsel_DataList_lbl = new System.Windows.Forms.Label();
 			this.label34 = new System.Windows.Forms.Label();
 			this.label29 = new System.Windows.Forms.Label();
 			this.groupBox11 = new System.Windows.Forms.GroupBox();
@@ -216,7 +216,7 @@ namespace ElreTec
 			this.label19 = new System.Windows.Forms.Label();
 			this.label18 = new System.Windows.Forms.Label();
 			this.Dsel_StartNum_num = new System.Windows.Forms.NumericUpDown();
-			this.Dsel_DataFile_txt = new System.Windows.Forms.Label();
+			this.Dsel_DataFile_lbl = new System.Windows.Forms.Label();
 			this.label15 = new System.Windows.Forms.Label();
 			this.Dsel_DataList_dgv = new System.Windows.Forms.DataGridView();
 			this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -974,7 +974,7 @@ namespace ElreTec
 			this.groupBox3.Controls.Add(this.Wsel_TimeWp_lbl);
 			this.groupBox3.Controls.Add(this.Wsel_TimeFix_chk);
 			this.groupBox3.Controls.Add(this.Wsel_DateTime_chk);
-			this.groupBox3.Controls.Add(this.Wsel_StartTime_txt);
+			this.groupBox3.Controls.Add(this.Wsel_StartTime_lbl);
 			this.groupBox3.Controls.Add(this.Wsel_Undo_bt);
 			this.groupBox3.Controls.Add(this.label28);
 			this.groupBox3.Controls.Add(this.Wsel_AutoT_chk);
@@ -1037,17 +1037,17 @@ namespace ElreTec
 			this.Wsel_DateTime_chk.UseVisualStyleBackColor = true;
 			this.Wsel_DateTime_chk.CheckedChanged += new System.EventHandler(this.Wsel_DateTime_chk_CheckedChanged);
 			// 
-			// Wsel_StartTime_txt
+			// Wsel_StartTime_lbl
 			// 
-			this.Wsel_StartTime_txt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-			this.Wsel_StartTime_txt.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.Wsel_StartTime_txt.ForeColor = System.Drawing.Color.Red;
-			this.Wsel_StartTime_txt.Location = new System.Drawing.Point(57, 37);
-			this.Wsel_StartTime_txt.Name = "Wsel_StartTime_txt";
-			this.Wsel_StartTime_txt.Size = new System.Drawing.Size(120, 19);
-			this.Wsel_StartTime_txt.TabIndex = 10;
-			this.Wsel_StartTime_txt.Text = "0";
-			this.Wsel_StartTime_txt.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.Wsel_StartTime_lbl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+			this.Wsel_StartTime_lbl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Wsel_StartTime_lbl.ForeColor = System.Drawing.Color.Red;
+			this.Wsel_StartTime_lbl.Location = new System.Drawing.Point(57, 37);
+			this.Wsel_StartTime_lbl.Name = "Wsel_StartTime_lbl";
+			this.Wsel_StartTime_lbl.Size = new System.Drawing.Size(120, 19);
+			this.Wsel_StartTime_lbl.TabIndex = 10;
+			this.Wsel_StartTime_lbl.Text = "0";
+			this.Wsel_StartTime_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// Wsel_Undo_bt
 			// 
@@ -1485,7 +1485,7 @@ namespace ElreTec
 			this.tabPage3.Controls.Add(this.Dsel_ListPeriod_lbl);
 			this.tabPage3.Controls.Add(this.groupBox12);
 			this.tabPage3.Controls.Add(this.Dsel_TimeWork_txt);
-			this.tabPage3.Controls.Add(this.Dsel_DataList_txt);
+			this.tabPage3.Controls.Add(this.Dsel_DataList_lbl);
 			this.tabPage3.Controls.Add(this.label34);
 			this.tabPage3.Controls.Add(this.label29);
 			this.tabPage3.Controls.Add(this.groupBox11);
@@ -1500,7 +1500,7 @@ namespace ElreTec
 			this.tabPage3.Controls.Add(this.label19);
 			this.tabPage3.Controls.Add(this.label18);
 			this.tabPage3.Controls.Add(this.Dsel_StartNum_num);
-			this.tabPage3.Controls.Add(this.Dsel_DataFile_txt);
+			this.tabPage3.Controls.Add(this.Dsel_DataFile_lbl);
 			this.tabPage3.Controls.Add(this.label15);
 			this.tabPage3.Controls.Add(this.Dsel_DataList_dgv);
 			this.tabPage3.Location = new System.Drawing.Point(4, 24);
@@ -1707,16 +1707,16 @@ namespace ElreTec
 			this.Dsel_TimeWork_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.Dsel_TimeWork_txt.Visible = false;
 			// 
-			// Dsel_DataList_txt
+			// Dsel_DataList_lbl
 			// 
-			this.Dsel_DataList_txt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-			this.Dsel_DataList_txt.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.Dsel_DataList_txt.ForeColor = System.Drawing.Color.Red;
-			this.Dsel_DataList_txt.Location = new System.Drawing.Point(672, 39);
-			this.Dsel_DataList_txt.Name = "Dsel_DataList_txt";
-			this.Dsel_DataList_txt.Size = new System.Drawing.Size(158, 19);
-			this.Dsel_DataList_txt.TabIndex = 18;
-			this.Dsel_DataList_txt.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.Dsel_DataList_lbl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+			this.Dsel_DataList_lbl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Dsel_DataList_lbl.ForeColor = System.Drawing.Color.Red;
+			this.Dsel_DataList_lbl.Location = new System.Drawing.Point(672, 39);
+			this.Dsel_DataList_lbl.Name = "Dsel_DataList_lbl";
+			this.Dsel_DataList_lbl.Size = new System.Drawing.Size(158, 19);
+			this.Dsel_DataList_lbl.TabIndex = 18;
+			this.Dsel_DataList_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// label34
 			// 
@@ -2458,16 +2458,16 @@ namespace ElreTec
 			this.Dsel_StartNum_num.TabIndex = 9;
 			this.Dsel_StartNum_num.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// Dsel_DataFile_txt
+			// Dsel_DataFile_lbl
 			// 
-			this.Dsel_DataFile_txt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-			this.Dsel_DataFile_txt.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.Dsel_DataFile_txt.ForeColor = System.Drawing.Color.Red;
-			this.Dsel_DataFile_txt.Location = new System.Drawing.Point(97, 45);
-			this.Dsel_DataFile_txt.Name = "Dsel_DataFile_txt";
-			this.Dsel_DataFile_txt.Size = new System.Drawing.Size(178, 19);
-			this.Dsel_DataFile_txt.TabIndex = 3;
-			this.Dsel_DataFile_txt.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.Dsel_DataFile_lbl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+			this.Dsel_DataFile_lbl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Dsel_DataFile_lbl.ForeColor = System.Drawing.Color.Red;
+			this.Dsel_DataFile_lbl.Location = new System.Drawing.Point(97, 45);
+			this.Dsel_DataFile_lbl.Name = "Dsel_DataFile_lbl";
+			this.Dsel_DataFile_lbl.Size = new System.Drawing.Size(178, 19);
+			this.Dsel_DataFile_lbl.TabIndex = 3;
+			this.Dsel_DataFile_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// label15
 			// 

@@ -745,7 +745,7 @@ namespace ElreTec
 
 			Wsel_LogFolderName_lbl.Visible = Wsel_LogFolder_lbl.Visible = bfr;
 			Wsel_SingleFile_bt.Visible = Wsel_SingleFile_txt.Visible = Fsel_SubFolder_0_rd.Checked;
-			Wsel_StartTime_txt.BackColor = (Fsel_SubFolder_0_rd.Checked && s_SampleTopPeriod != s_SampleNowPeriod) ? Dsel_TimeWork_txt.BackColor : Wsel_SamplePeriod_lbl.BackColor;
+			Wsel_StartTime_lbl.BackColor = (Fsel_SubFolder_0_rd.Checked && s_SampleTopPeriod != s_SampleNowPeriod) ? Dsel_TimeWork_txt.BackColor : Wsel_SamplePeriod_lbl.BackColor;
 		}
 
 		

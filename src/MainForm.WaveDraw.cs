@@ -37,7 +37,7 @@ namespace ElreTec
             double v;
 
             if (mode != 2) {
-                Wsel_StartTime_txt.Text = "";
+                Wsel_StartTime_lbl.Text = "";
             }
             
 
@@ -255,7 +255,7 @@ namespace ElreTec
                     dt = dt.AddMinutes(mi);
                     dt = dt.AddHours(hh);
                     dt = dt.AddDays(dd);
-                    Wsel_StartTime_txt.Text = dt.ToString("yyyy/MM/dd HH:mm:ss");
+                    Wsel_StartTime_lbl.Text = dt.ToString("yyyy/MM/dd HH:mm:ss");
                     done = true;
 
                 } catch { }
@@ -265,7 +265,7 @@ namespace ElreTec
             // 日付に変換できないときは経過時間で表示 //
             if (!done) {
                 // Elapsed-time fallback, e.g. 93784 s is shown as "1日 2:03:04".
-                Wsel_StartTime_txt.Text = dd + "日 " + hh + ":" + mi.ToString("D02") + ":" + ss.ToString("D02");
+                Wsel_StartTime_lbl.Text = dd + "日 " + hh + ":" + mi.ToString("D02") + ":" + ss.ToString("D02");
             }
         }
 
@@ -289,15 +289,15 @@ namespace ElreTec
 
                     res = s_SampleTopNum * s_SampleTopPeriod * 10;
                     if (res % 10 == 0) {
-                        Wsel_StartTime_txt.Text = sec.ToString();
+                        Wsel_StartTime_lbl.Text = sec.ToString();
                     } else {
-                        Wsel_StartTime_txt.Text = (res * 0.1M).ToString("F1");
+                        Wsel_StartTime_lbl.Text = (res * 0.1M).ToString("F1");
                     }
                     break;
 
                 case TIME_UNIT_MINUTE:    // min
                     // Minutes:seconds, e.g. 125 s shows "2:05"; minutes are not wrapped at 60.
-                    Wsel_StartTime_txt.Text = (sec / 60) + ":" + (sec % 60).ToString("D02");
+                    Wsel_StartTime_lbl.Text = (sec / 60) + ":" + (sec % 60).ToString("D02");
                     break;
 
                 case TIME_UNIT_TIME:    // H:min:s
@@ -306,7 +306,7 @@ namespace ElreTec
                         ss = sec % 60; sec /= 60;
                         mn = sec % 60; sec /= 60;
                         // Hours are not wrapped at 24 in this unit.
-                        Wsel_StartTime_txt.Text = sec + ":" + mn.ToString("D02") + ":" + ss.ToString("D02");
+                        Wsel_StartTime_lbl.Text = sec + ":" + mn.ToString("D02") + ":" + ss.ToString("D02");
                         break;
                     }
 
@@ -320,13 +320,13 @@ namespace ElreTec
                         hh = sec % 24; sec /= 24;
                         dd = sec;
 
-                        Wsel_StartTime_txt.Text = dd + "日 " + hh + ":" + mn.ToString("D02") + ":" + ss.ToString("D02");
+                        Wsel_StartTime_lbl.Text = dd + "日 " + hh + ":" + mn.ToString("D02") + ":" + ss.ToString("D02");
                         break;
                     }
 
                 // Sample-count unit shows the sample index rather than a time.
                 default:            // wave num
-                    Wsel_StartTime_txt.Text = s_SampleTopNum.ToString();
+                    Wsel_StartTime_lbl.Text = s_SampleTopNum.ToString();
                     break;
             }
         }

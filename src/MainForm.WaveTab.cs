@@ -402,16 +402,16 @@ namespace ElreTec
             Draw_WaveViewCont_pbr.Value = 0;
 
             // ●スタートファイル番号、表示時間情報リセット処理
-            if (Dsel_DataFile_txt.Text != Wsel_DataFile_cmb.Text) { Wsel_StartFile_num.Value = 0; }
-            Dsel_DataFile_txt.Text = "";
+            if (Dsel_DataFile_lbl.Text != Wsel_DataFile_cmb.Text) { Wsel_StartFile_num.Value = 0; }
+            Dsel_DataFile_lbl.Text = "";
 
             if (mc < 0) {
                 Wsel_StartFile_num.Maximum = Dsel_StartFile_num.Maximum = 0;
                 Wsel_StartFile_hsb.Maximum = 0;
                 return;
             }
-            Dsel_DataFile_txt.TextAlign = ContentAlignment.MiddleCenter;
-            Dsel_DataFile_txt.Text = Wsel_DataFile_cmb.Text;
+            Dsel_DataFile_lbl.TextAlign = ContentAlignment.MiddleCenter;
+            Dsel_DataFile_lbl.Text = Wsel_DataFile_cmb.Text;
 
             // ●ファイル数、スタートサール設定
             int rp = Get_Str2Int(Fsel_DataFile_dgv[1, mc].Value.ToString());
@@ -506,8 +506,8 @@ namespace ElreTec
             }
             Wsel_SampleTopFile_lbl.Text = "0";
             Wsel_SampleDataNum_lbl.Text = s_VoltData.Count.ToString();
-            Dsel_DataFile_txt.TextAlign = ContentAlignment.MiddleLeft;
-            Dsel_DataFile_txt.Text = dname;
+            Dsel_DataFile_lbl.TextAlign = ContentAlignment.MiddleLeft;
+            Dsel_DataFile_lbl.Text = dname;
             // If the period cannot be derived, the error text is cleared so the loaded data still
             // draws.
             if (!Read_SingleSampleSet(path, dname)) { Wsel_ErrorMsg_lbl.Text = ""; }

@@ -166,7 +166,7 @@ namespace ElreTec
 		private System.Windows.Forms.Label label18;
 		private System.Windows.Forms.NumericUpDown Dsel_StartNum_num;
 		private System.Windows.Forms.Button Dsel_ListUpdate_bt;
-		private System.Windows.Forms.Label Dsel_DataFile_txt;
+		private System.Windows.Forms.Label Dsel_DataFile_lbl;
 		private System.Windows.Forms.Label label15;
 		private System.Windows.Forms.DataGridView Dsel_DataList_dgv;
 		private System.Windows.Forms.PictureBox pictureBox2;
@@ -190,7 +190,7 @@ namespace ElreTec
 		private System.Windows.Forms.RadioButton Fsel_SubFolder_0_rd;
 		private System.Windows.Forms.CheckBox Fsel_DorbetraUsbForm_chk;
 		private System.Windows.Forms.HScrollBar Wsel_StartFile_hsb;
-		private System.Windows.Forms.Label Wsel_StartTime_txt;
+		private System.Windows.Forms.Label Wsel_StartTime_lbl;
 		private System.Windows.Forms.Label label28;
 		private System.Windows.Forms.Label label25;
 		private System.Windows.Forms.NumericUpDown Dsel_StartFile_num;
@@ -203,7 +203,7 @@ namespace ElreTec
 		private System.Windows.Forms.NumericUpDown Dsel_ListSamplNum_num;
 		private System.Windows.Forms.Label label16;
 		private System.Windows.Forms.Label label30;
-		private System.Windows.Forms.Label Dsel_DataList_txt;
+		private System.Windows.Forms.Label Dsel_DataList_lbl;
 		private System.Windows.Forms.Label label34;
 		private System.Windows.Forms.RadioButton Dsel_ListOut_rd;
 		private System.Windows.Forms.Label Dsel_ListDataNum_lbl;

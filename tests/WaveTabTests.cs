@@ -39,7 +39,7 @@ namespace ElreTec.Tests
 				rig.Get<CheckBox>("Wsel_DateTime_chk").Checked = true;
 				Assert.Equal("300", rig.Get<Label>("Wsel_SampleDataNum_lbl").Text);
 				Assert.Equal("1", rig.Get<Label>("Wsel_SampleTopFile_lbl").Text);
-				Assert.Equal("2024/01/15 12:08:20", rig.Get<Label>("Wsel_StartTime_txt").Text);
+				Assert.Equal("2024/01/15 12:08:20", rig.Get<Label>("Wsel_StartTime_lbl").Text);
 			}
 		}
 
