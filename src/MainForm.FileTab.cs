@@ -157,7 +157,7 @@ namespace ElreTec
 
 			File_LoadCont_lbl.Enabled = Draw_WaveViewCont_lbl.Enabled = Not_BoolFlag(Fsel_DataNoLoad_chk.Checked);
 
-			Wsel_EnablePanel2();
+			Wsel_EnableDataFilePanel();
 		}
 
 		// フォルダ（１−５）選択ボタン
@@ -676,7 +676,7 @@ namespace ElreTec
 		{
 			if(s_BootFlag){ return; }
 
-			Wsel_EnablePanel2();
+			Wsel_EnableDataFilePanel();
 
 			Wsel_ReadFile_num.Enabled = Not_BoolFlag(Wsel_ExtractionNum_chk.Checked);
 
@@ -727,7 +727,7 @@ namespace ElreTec
 			if(s_Undo_Count==0){ Wsel_Undo_bt.ForeColor = SystemColors.ControlText; }
 		}
 
-		private void Wsel_EnablePanel2( )
+		private void Wsel_EnableDataFilePanel( )
 		{
 			bool bfr = Not_BoolFlag(Fsel_SubFolder_0_rd.Checked);
 			Wsel_LblFileNum_lbl.Enabled = Wsel_FileNum_lbl.Enabled = bfr;
